@@ -1,0 +1,353 @@
+using ManualSoftwareSystem.Operation_Manual;
+using System;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+
+namespace ManualSoftwareSystem
+{
+    public partial class FrmOperationManual : Form
+    {
+        /// <summary>
+        /// Restarts the walk-through at the first step. When the screen is not a viewer on an
+        /// inspection, it saves the current step's part record and rewrites the completion lines
+        /// for every step up to it. It then moves to row 0, and if the step was flagged as an error
+        /// it appends one line to the inspection history file.
+        /// </summary>
+        private void btnBackStart_Click(object sender, EventArgs e)
+        {
+            string strCSV = string.Empty;
+            // Keeps the row being left, because intRowSelect is reset to 0 further down and the
+            // list insertions below still need the old position.
+            int b = intRowSelect;
+
+            #region Part情報書込
+            if (type == "Inspection Work" && !FrmOperationManualOperator.isViewer)
+            {
+
+                strCSV = dataGridView1[3, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[4, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[5, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[6, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[7, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[8, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[9, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[10, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[11, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[12, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[13, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[14, intRowSelect].Value.ToString() + ",";
+                strCSV += dataGridView1[15, intRowSelect].Value.ToString() + ",";
+                // The last field is "0" for the row being left; row 0 is written further down with
+                // "1".
+                strCSV += "0";
+
+                lineChanger(strCSV.Replace("\r", "").Replace("\n", ""), csvPartFile, intRowSelect + 1);
+
+
+                for (int i = 0; i <= intRowSelect; i++)
+                {
+                    if (type == "Inspection Work" && !FrmOperationManualOperator.isViewer)
+                    {
+                        condition = dataGridView1[7, i].Value.ToString().Replace("\r", "").Replace("\n", "");
+                    }
+                    strTitle = dataGridView1[4, i].Value.ToString().Replace("\r", "").Replace("\n", "");
+                    strMessage = dataGridView1[5, i].Value.ToString().Replace("\r", "").Replace("\n", "");
+                    strComment = dataGridView1[3, i].Value.ToString().Replace("\r", "").Replace("\n", "");
+
+                    // If a condition does not split into exactly eight fields, commentType and the
+                    // other fields keep the values from the previous row.
+                    if (condition == string.Empty)
+                    {
+                        commentType = string.Empty;
+                        strTextType = string.Empty;
+                        strWordCount = string.Empty;
+                        strMin = string.Empty;
+                        strMax = string.Empty;
+                        strUnit = string.Empty;
+                    }
+                    else
+                    {
+                        if (condition.Split("|").Length == 8)
+                        {
+                            // Fields are taken as 0 type, 1 text type, 2 min, 3 word count, 5 max
+                            // and 6 unit; fields 4 and 7 are not read.
+                            arrayCondition = condition.Split("|");
+                            commentType = arrayCondition[0].Trim();
+                            strTextType = arrayCondition[1].Trim();
+                            strWordCount = arrayCondition[3].Trim();
+                            strMin = arrayCondition[2].Trim();
+                            strMax = arrayCondition[5].Trim();
+                            strUnit = arrayCondition[6].Trim();
+                        }
+                    }
+                    if (commentType == string.Empty)
+                    {
+                        // Every completion line has twelve comma-separated fields. Fields 10 and
+                        // 11 (result and time) stay empty here, so rewriting a row clears them.
+                        strWorkComplete = strTitle + "," + strMessage + "," + strComment + ",,,,,,,,,";
+                        lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, i + 5);
+                    }
+                    else if (commentType == "Character input")
+                    {
+                        string bms = string.Empty;
+                        // A text type ending in "]" puts "1" in field 8.
+                        if (strTextType.Substring(strTextType.Length - 1, 1) == "]")
+                        {
+                            bms = "1";
+                        }
+                        strWorkComplete = strTitle + "," + strMessage + "," + strComment + ",," + objLanguage.Translate("文字 -強制") + "," + strTextType + "," + strWordCount + "," + bms + ",,,,";
+                        lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, i + 5);
+
+                    }
+                    else if (commentType == "Integer input" || commentType == "Decimal input")
+                    {
+                        strWorkComplete = strTitle + "," + strMessage + "," + strComment + ",," + objLanguage.Translate("小数点±") + "," + strTextType + "," + strMin + "," + strMax + "," + strUnit + ",,,";
+
+                        lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, i + 5);
+                    }
+                }
+
+                intRowSelect = 1;
+
+                strCSV = dataGridView1[3, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[4, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[5, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[6, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[7, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[8, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[9, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[10, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[11, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[12, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[13, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[14, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += dataGridView1[15, intRowSelect - 1].Value.ToString() + ",";
+                strCSV += "1";
+
+                lineChanger(strCSV.Replace("\r", "").Replace("\n", ""), csvPartFile, intRowSelect);
+
+            }
+            #endregion
+
+            // List.Insert fails past Count, so when the old row lies beyond the list, positions 0
+            // to b-1 are filled first, with "0"/"J" at position 0. After that, the "BB" entry can
+            // go at b.
+            if (b == 0)
+            {
+                listS.Insert(b, "");
+                listSBNEF.Insert(b, "BB");
+            }
+            else
+            {
+                if (b > listS.Count)
+                {
+                    for (int i = 0; i < b; i++)
+                    {
+                        if (i == 0)
+                        {
+                            listS.Insert(i, "0");
+                            listSBNEF.Insert(i, "J");
+                        }
+                        else
+                        {
+                            listS.Insert(i, "");
+                            listSBNEF.Insert(i, "");
+                        }
+                    }
+                    listS.Insert(b, "");
+                    listSBNEF.Insert(b, "BB");
+                }
+                else
+                {
+                    listS.Insert(b, "");
+                    listSBNEF.Insert(b, "BB");
+                }
+            }
+
+            intRowStart = 1;
+            intRowSelect = 0;
+            intColPicSelect = 12;
+
+            ShowData(intRowSelect, intColPicSelect, sender, e);
+
+            #region バック後書込み
+
+            // Taken after ShowData so the history entry is placed at the row actually shown.
+            int a = intRowSelect;
+
+
+            // Stopping here leaves both back buttons and the history file untouched.
+            if (stopClick)
+            {
+                return;
+            }
+            btnBack.Enabled = true;
+            btnBackStart.Enabled = true;
+
+            if (FrmOperationManualOperator.startClickShare)
+            {
+                btnOKNext_Click(sender, e);
+            }
+            else
+            {
+                if (FrmOperationManualOperator.ErrorClickShare)
+                {
+                    #region 作業完了
+                    if (type == "Inspection Work" && !FrmOperationManualOperator.isViewer)
+                    {
+                        if (FrmOperationManualOperator.commentTypeShare == string.Empty)
+                        {
+                            // Same twelve-field layout as the restart loop above, but field 10
+                            // holds the translated "否" result and field 11 holds the current time.
+                            strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",,,,,,," + objLanguage.Translate("否") + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
+                            lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
+                        }
+                        else if (FrmOperationManualOperator.commentTypeShare == "Character input")
+                        {
+                            string bn = string.Empty;
+                            if (FrmOperationManualOperator.TextTypeShare.Substring(FrmOperationManualOperator.TextTypeShare.Length - 1, 1) == "]")
+                            {
+                                bn = "1";
+                            }
+
+                            strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",," + objLanguage.Translate("文字 -強制") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.WordCountShare + "," + bn + ",," + objLanguage.Translate("否") + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
+
+                            lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
+
+                        }
+                        else if (FrmOperationManualOperator.commentTypeShare == "Integer input" || FrmOperationManualOperator.commentTypeShare == "Decimal input")
+                        {
+                            strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",," + objLanguage.Translate("小数点±") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.MinShare + "," + FrmOperationManualOperator.MaxShare + "," + FrmOperationManualOperator.UnitShare + "," + objLanguage.Translate("否") + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
+
+                            lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
+                        }
+
+                        #endregion
+
+                        #region 検査履歴書込み見本
+                        // Start time in seconds since midnight, e.g. 01:02:03 gives 3723.
+                        int strHHStart = System.Convert.ToInt32(strHHstart) * 60 * 60 + System.Convert.ToInt32(strMMstart) * 60 + System.Convert.ToInt32(strSSstart);
+                        string strHHStart_String = strHHStart.ToString();
+                        #region リスト設定
+                        // Same padding rule as above, with the start seconds tagged "F" at the
+                        // shown row.
+                        if (a == 0)
+                        {
+                            listS.Insert(a, strHHStart_String);
+                            listSBNEF.Insert(a, "F");
+                        }
+                        else
+                        {
+                            if (a > listS.Count)
+                            {
+                                for (int i = 0; i < a; i++)
+                                {
+                                    if (i == 0)
+                                    {
+                                        listS.Insert(i, "0");
+                                        listSBNEF.Insert(i, "J");
+                                    }
+                                    else
+                                    {
+                                        listS.Insert(i, "");
+                                        listSBNEF.Insert(i, "");
+                                    }
+                                }
+                                listS.Insert(a, strHHStart_String);
+                                listSBNEF.Insert(a, "F");
+                            }
+                            else
+                            {
+                                listS.Insert(a, strHHStart_String);
+                                listSBNEF.Insert(a, "F");
+                            }
+                        }
+                        #endregion
+
+                        // Elapsed seconds are the end time minus the continue time. For example,
+                        // an end of 10:15:30 (36930) and a continue of 10:00:00 (36000) give 930.
+                        int strHHEnd = System.Convert.ToInt32(strHH) * 60 * 60 + System.Convert.ToInt32(strMM) * 60 + System.Convert.ToInt32(strSS);
+                        int strHHAandC = strHHEnd;
+                        strHHAandC -= System.Convert.ToInt32(strHHContinue) * 60 * 60 + System.Convert.ToInt32(strMMContinue) * 60 + System.Convert.ToInt32(strSSContinue);
+                        string strHHAandC_String = strHHAandC.ToString();
+
+                        if (type == "Operation Manual")
+                        {
+                            // The operation manual line leaves empty the three fields that
+                            // inspection lines fill with the label, user and remarks, so both
+                            // kinds keep the same columns.
+                            strWorkHistory = strWorkHistory + "," + (intRowSelect + 1).ToString() + ",,,," + strStartDate + "," + strStartTime + "," + System.DateTime.Now.ToString("yyyy/M/dd") + "," + System.DateTime.Now.ToString("HH:mm:ss") + "," + strHHAandC_String;
+                        }
+                        else
+                        {
+                            strWorkHistory = strWorkHistory + "," + (intRowSelect + 1).ToString() + "," + objLanguage.Translate("1/1目の検査") + "," + loginUser + "," + FrmOperationManualOperator.RemarksShare + "," + strStartDate + "," + strStartTime + "," + System.DateTime.Now.ToString("yyyy/M/dd") + "," + System.DateTime.Now.ToString("HH:mm:ss") + "," + strHHAandC_String;
+                        }
+
+                        #region リスト値設定後全加算して差異抽出
+                        SumAll();
+                        // The difference between the elapsed seconds and the list total from
+                        // SumAll is stored at index rowCount.
+                        intDiffAll = strHHAandC - intAll;
+                        strDiffAll = intDiffAll.ToString();
+
+                        // Pads the list with blanks up to rowCount and puts the difference at
+                        // rowCount. If the list already holds more than rowCount entries, the loop
+                        // does not run and no difference is written.
+                        for (int i = listS.Count; i <= rowCount; i++)
+                        {
+                            if (i == rowCount)
+                            {
+                                listS.Insert(i, strDiffAll);
+                                listSBNEF.Insert(i, "");
+                            }
+                            else
+                            {
+                                listS.Insert(i, "");
+                                listSBNEF.Insert(i, "");
+                            }
+                        }
+
+                        int intCount = 0;
+                        // Each entry adds two fields, the value and the tag at the same index.
+                        // This depends on listSBNEF being at least as long as listS, which holds
+                        // here because every insertion adds to both lists together.
+                        foreach (string li in listS)
+                        {
+                            if (li != null)
+                            {
+                                strWorkHistory = strWorkHistory + "," + li.ToString() + "," + listSBNEF[intCount].ToString();
+                            }
+                            else if (li == null)
+                            {
+                                strWorkHistory = strWorkHistory + "," + string.Empty + "," + string.Empty;
+                            }
+                            intCount++;
+                        }
+                        #endregion
+
+                        if (!FrmOperationManualOperator.isViewer)
+                        {
+                            Encoding enc2 = Encoding.UTF8;
+                            //指定したファイルを開く。ファイルが無い場合は作る。
+                            System.IO.StreamWriter writer2 = new System.IO.StreamWriter(strPathSave, true, enc2);
+
+                            writer2.WriteLine(strWorkHistory);   // ファイルに１行書き込む。
+                            writer2.Close();        // ファイルを閉じる。
+                        }
+                        #endregion
+                    }
+                }
+                // After the error path, both back buttons are turned off again so the restart
+                // cannot be repeated from this state.
+                btnBack.Enabled = false;
+                btnBackStart.Enabled = false;
+                if (FrmOperationManualOperator.startClickShare)
+                {
+                    btnOKNext_Click(sender, e);
+                }
+            }
+            #endregion
+        }
+    }
+}
