@@ -95,7 +95,7 @@ namespace ManualSoftwareSystem
 
             if (condition != string.Empty)
             {
-                string[] dataLengthCount = condition.Split("|");
+                string[] dataLengthCount = condition.Split('|');
 
                 // Only a condition with exactly eight '|' fields is parsed. Any other count leaves
                 // commentType empty, so no entry list loads and OK matches no branch, leaving the
@@ -104,7 +104,7 @@ namespace ManualSoftwareSystem
                 // are: label, min, lower operator, upper operator, max, unit, required flag.
                 if (dataLengthCount.Length == 8)
                 {
-                    arrayCondition = condition.Split("|");
+                    arrayCondition = condition.Split('|');
                     commentType = arrayCondition[0];
 
                     // commentTypeShare is published as soon as the type is known, so the guiding

@@ -1,4 +1,3 @@
-using Checkpoint;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -119,7 +119,7 @@ namespace ManualSoftwareSystem
             // "ABC_01.csv" becomes "ABC_01", and the format name below becomes "ABC". A file name
             // shorter than four characters makes Substring throw.
             strFileMaster = Path.GetFileName(csvPartFile).Substring(0, Path.GetFileName(csvPartFile).Length - 4);
-            arrayFileMaster = strFileMaster.Split("_");
+            arrayFileMaster = strFileMaster.Split('_');
             // A name with no underscore clears the format name. With several underscores, only the
             // text before the first one is kept, so "A_B_C" gives "A".
             if (arrayFileMaster.Length > 1)

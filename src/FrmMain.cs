@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ManualSoftwareSystem.Inspection_Home;
 using ManualSoftwareSystem.Inspection_Result;
-using ManualSoftwareSystem.Master.File_Export;
-using ManualSoftwareSystem.Master.File_Import;
 using ManualSoftwareSystem.Operation_Manual;
 using ManualSoftwareSystem.Search_Function;
 using ManualSoftwareSystem.Work_History;
 using System.Reflection;
-using ManualSoftwareSystem.todo;
 using Excel = Microsoft.Office.Interop.Excel;
 using ManualSoftwareSystem.lib;
 namespace ManualSoftwareSystem

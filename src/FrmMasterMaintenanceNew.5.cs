@@ -1,12 +1,6 @@
 using System.Windows.Forms;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting.Drawing;
 using System.Drawing.Drawing2D;
-using DevExpress.XtraPrinting.Barcode;
 using ManualSoftwareSystem.lib;
-using ManualSoftwareSystem.my;
-using DevExpress.XtraReports.Configuration;
-using DevExpress.PivotGrid;
 
 
 namespace ManualSoftwareSystem

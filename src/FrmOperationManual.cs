@@ -12,7 +12,7 @@ namespace ManualSoftwareSystem
     public partial class FrmOperationManual : Form
     {
 
-        public object objLanguage;
+        public dynamic objLanguage;
         String[] arrayCondition;
         //EXIFオリエンテーションのID
         private const int exifOrientationID = 0x0112;

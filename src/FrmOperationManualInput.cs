@@ -628,10 +628,11 @@ namespace ManualSoftwareSystem
             {
                 // メインフォームへ遷移，ユーザーIDを渡す
                 FrmMain frmMain = new(loginuser);
-                // フォームを破棄する
-                Dispose();
+                // フォームを隠す（Monoでは破棄後のShowDialogでメッセージループが壊れる）
+                Hide();
                 // メインフォームを開く
                 frmMain.ShowDialog();
+                Close();
             }
             else
             {
@@ -684,10 +685,11 @@ namespace ManualSoftwareSystem
                     // 操作手順書作成画面を準備する
                     FrmOperationManual frmOperationManual = new(true, dataGridView1, csvPartFile, type, loginuser);
 
-                    // フォームを破棄する
-                    Dispose();
+                    // フォームを隠す
+                    Hide();
                     // 操作手順書作成画面を開く
                     frmOperationManual.ShowDialog();
+                    Close();
                 }
                 else if (Operation_Manual.FrmOperationManualOperator.HandingOverShare == true) //手順シートから作成で1回して次からは作成しない
                 {

@@ -68,11 +68,11 @@ namespace ManualSoftwareSystem
                     }
                     else
                     {
-                        if (condition.Split("|").Length == 8)
+                        if (condition.Split('|').Length == 8)
                         {
                             // Fields are taken as 0 type, 1 text type, 2 min, 3 word count, 5 max
                             // and 6 unit; fields 4 and 7 are not read.
-                            arrayCondition = condition.Split("|");
+                            arrayCondition = condition.Split('|');
                             commentType = arrayCondition[0].Trim();
                             strTextType = arrayCondition[1].Trim();
                             strWordCount = arrayCondition[3].Trim();

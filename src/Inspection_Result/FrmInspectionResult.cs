@@ -178,12 +178,12 @@ namespace ManualSoftwareSystem.Inspection_Result
                                 {
                                     // Rows.Add rejects an array longer than the column count.
                                     // Lines with fewer fields leave their last cells empty.
-                                    line_column = line_column.SkipLast(1).ToArray();
+                                    line_column = line_column.Take(line_column.Length - 1).ToArray();
                                 }
                                 // the lisnt 2 is "PASS,\r\n", So, it will be remove.
                                 if (row_count == 2)
                                 {
-                                    line_column = line_column.SkipLast(1).ToArray();
+                                    line_column = line_column.Take(line_column.Length - 1).ToArray();
                                 }
                                 //Add row into dt_return.
                                 dt_return.Rows.Add(line_column);

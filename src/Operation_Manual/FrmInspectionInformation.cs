@@ -231,10 +231,11 @@ namespace ManualSoftwareSystem.Operation_Manual
             if (csvPartFile == string.Empty)
             {
                 FrmMain frmMain = new FrmMain(loginuser);
-                // Dispose comes before ShowDialog. The next form's modal loop then runs inside
-                // this click handler.
-                this.Dispose();
+                // Hidden, not disposed, before ShowDialog: the next form's modal loop runs inside
+                // this click handler, and disposing first breaks the loop under Mono.
+                this.Hide();
                 frmMain.ShowDialog();
+                Close();
                 return;
             }
             else
@@ -271,8 +272,9 @@ namespace ManualSoftwareSystem.Operation_Manual
                 if (FrmOperationManualOperator.HandingOverShare == false)
                 {
                     FrmOperationManual frmOperation = new FrmOperationManual(true, dataGridView1, csvPartFile, type, loginuser);
-                    this.Dispose();
+                    this.Hide();
                     frmOperation.ShowDialog();
+                    Close();
                 }
                 else if (FrmOperationManualOperator.HandingOverShare == true)
                 {

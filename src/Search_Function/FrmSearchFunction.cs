@@ -250,9 +250,9 @@ namespace ManualSoftwareSystem.Search_Function
             //対象PC検索用
             string searchwords = cmbSearchFunction.Text.Trim();
             string searchExtension = string.Empty;
-            // IgnoreInaccessible makes GetFiles skip entries it may not open instead of throwing.
-            // It applies only to the GetFiles calls that receive these options.
-            var enumerationOptions = new EnumerationOptions { IgnoreInaccessible = true };
+            // GetFiles does not recurse; a folder it may not open throws inside its own try and is
+            // skipped.
+            var enumerationOptions = SearchOption.TopDirectoryOnly;
 
             // Only the letters C through Z are probed. A and B are never searched.
             if (isDriveExists(@"C:\"))
@@ -698,7 +698,7 @@ namespace ManualSoftwareSystem.Search_Function
                 // The limit of 3 keeps any comma in the path inside the third field. The time text
                 // and extension contain no comma, so a path like D:\a,b\x.csv stays whole in the
                 // File Name column.
-                string[] array_string = result.Split(',', 3);
+                string[] array_string = result.Split(new[] { ',' }, 3);
                 dataTable.Rows.Add(array_string);
             }
 
