@@ -1063,6 +1063,8 @@ namespace ManualSoftwareSystem
             dataGridView1.Location = new System.Drawing.Point(807, 457);
             dataGridView1.Margin = new Padding(3, 4, 3, 4);
             dataGridView1.Name = "dataGridView1";
+            // Whole rows, so SelectAll gives the rows FrmOperationManual counts (Mono selects only cells otherwise).
+            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dataGridView1.RowHeadersWidth = 51;
             dataGridView1.RowTemplate.Height = 25;
             dataGridView1.Size = new System.Drawing.Size(613, 667);

@@ -491,6 +491,8 @@ namespace ManualSoftwareSystem.Operation_Manual
             this.dataGridView1.Location = new System.Drawing.Point(1093, 633);
             this.dataGridView1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.dataGridView1.Name = "dataGridView1";
+            // Whole rows, so SelectAll gives the rows FrmOperationManual counts (Mono selects only cells otherwise).
+            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.RowHeadersWidth = 51;
             this.dataGridView1.RowTemplate.Height = 25;
             this.dataGridView1.Size = new System.Drawing.Size(613, 667);
