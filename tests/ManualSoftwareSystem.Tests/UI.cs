@@ -11,7 +11,7 @@ internal static class UI
     /// </summary>
     public static void Start()
     {
-        string dir = Path.Combine(Path.GetTempPath(), "ManualSoftwareSystem.Tests");
+        string dir = Path.Combine(Path.GetTempPath(), "ManualSoftwareSystem.Tests." + System.Diagnostics.Process.GetCurrentProcess().Id);
         Directory.CreateDirectory(dir);
         Directory.SetCurrentDirectory(dir);
         FrmOperationManualOperator.objLanguage = new Language();
