@@ -169,7 +169,7 @@ namespace ManualSoftwareSystem
                 }
                 else
                 {
-                    OpenCSVWithExcel(openFileDialog.FileName);
+                    FrmInspectionResult.OpenCSVWithExcel(openFileDialog.FileName);
                 }
             }
         }

@@ -39,7 +39,8 @@ namespace ManualSoftwareSystem.Inspection_Result
 
         private void FrmInspectionResult_Load(object sender, EventArgs e)
         {
-            string key = "Inspection Result";
+            // The header shows the window's title: "Inspection Result", or a viewer's own.
+            string key = Text;
             lblInspectionResult.Text = objLanguage.Translate(key);
 
             // The grid columns are named "0", "1", … by readCSV, so the file's first line appears
@@ -111,10 +112,10 @@ namespace ManualSoftwareSystem.Inspection_Result
                 }
 
                 //Add columns into datatable.
-                for (int column = 0; column < count_max_comma; column++)
+                for (int column = 0; column <= count_max_comma; column++)
                 {
-                    // Every branch names the column by its zero-based index. For example, 12
-                    // commas give columns "0" to "11".
+                    // Every branch names the column by its zero-based index. One column more than
+                    // the commas, so the widest line fits: 12 commas give columns "0" to "12".
                     switch (column)
                     {
                         case 0:
@@ -202,7 +203,7 @@ namespace ManualSoftwareSystem.Inspection_Result
             OpenCSVWithExcel(csvPartFile);
         }
         // Open CSV with Excel.
-        private static void OpenCSVWithExcel(string path)
+        public static void OpenCSVWithExcel(string path)
         {
             Excel.Application excelApp = new Excel.Application();
             // The file is reopened from disk, so the spreadsheet shows the raw text, not the

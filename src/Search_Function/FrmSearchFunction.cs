@@ -121,13 +121,13 @@ namespace ManualSoftwareSystem.Search_Function
 
                     System.Text.Encoding enc = System.Text.Encoding.UTF8;
                     // The whole file is overwritten from the combo items in their current order,
-                    // so a sorted list is saved sorted. Encoding.UTF8 writes a byte-order mark at
-                    // the start of the file.
+                    // comma-joined on the one line Load reads, so a sorted list is saved sorted.
+                    // Encoding.UTF8 writes a byte-order mark at the start of the file.
                     StreamWriter sw = new StreamWriter(csvPartFileSearchFunction, false, enc);
 
                     for (int j = 0; j < cmbSearchFunction.Items.Count; j++)
                     {
-                        sw.WriteLine(cmbSearchFunction.Items[j]);
+                        sw.Write(cmbSearchFunction.Items[j] + ",");
                     }
                     sw.Close();
                 }
@@ -175,7 +175,7 @@ namespace ManualSoftwareSystem.Search_Function
 
                     for (int j = 0; j < cmbSearchFunction.Items.Count; j++)
                     {
-                        sw.WriteLine(cmbSearchFunction.Items[j]);
+                        sw.Write(cmbSearchFunction.Items[j] + ",");
                     }
                     sw.Close();
                     // The text is cleared so the removed keyword is not left in the box, where it
@@ -350,6 +350,11 @@ namespace ManualSoftwareSystem.Search_Function
             if (isDriveExists(@"Z:\"))
             {
                 listDrive.Add(@"Z:\");
+            }
+            // Mono has no drive letters; its root "/" stands for them.
+            if (isDriveExists("/"))
+            {
+                listDrive.Add("/");
             }
 
             // Files are collected from three levels only: each drive root, its top-level folders,
@@ -738,7 +743,7 @@ namespace ManualSoftwareSystem.Search_Function
             }
 
             // The "csv" text compared here is the value set for Work history. Every other type
-            // opens in FrmSearchViewer.
+            // opens in the result screen.
             if (dataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString() == "csv")
             {
                 // ShowDialog blocks this form until the viewer closes.
@@ -747,7 +752,7 @@ namespace ManualSoftwareSystem.Search_Function
             }
             else
             {
-                FrmSearchViewer dlg = new FrmSearchViewer(dataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString());
+                Inspection_Result.FrmInspectionResult dlg = new Inspection_Result.FrmInspectionResult(dataGridView1.Rows[e.RowIndex].Cells[2].Value.ToString());
                 dlg.ShowDialog();
             }
         }
