@@ -372,18 +372,17 @@ namespace ManualSoftwareSystem.Search_Function
                     listFullPath.Add(folder.FullName.ToString());
 
                     // Hidden top-level folders are still listed themselves, but their subfolders
-                    // are not.
+                    // are not; nor are those of a folder it may not open.
                     if ((folder.Attributes & FileAttributes.Hidden) != FileAttributes.Hidden)
                     {
-                        foreach (string hola2 in Directory.GetDirectories(folder.FullName.ToString()))
+                        try
                         {
-                            try
+                            foreach (string hola2 in Directory.GetDirectories(folder.FullName.ToString()))
                             {
                                 listFullPath.Add(hola2);
-
                             }
-                            catch { }
                         }
+                        catch { }
                     }
                 }
             }
