@@ -13,12 +13,12 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlTextQualifier
     {
-        xlTextQualifierDoubleQuote = 1,
+        xlTextQualifierDoubleQuote,
     }
 
     public enum XlWindowState
     {
-        xlMaximized = -4137,
+        xlMaximized,
     }
 
     public class Application
