@@ -9,7 +9,7 @@ using System.Drawing.Imaging;
 
 namespace ManualSoftwareSystem
 {
-    public partial class FrmOperationManual : Form
+    public partial class FrmOperationManual : FrmOperationManualLayout
     {
         private void ShowData(int intRow, int intColPic, object sender, EventArgs e)
         {

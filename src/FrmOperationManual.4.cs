@@ -1,6 +1,6 @@
 namespace ManualSoftwareSystem;
 
-public partial class FrmOperationManual : Form
+public partial class FrmOperationManual : FrmOperationManualLayout
 {
     public bool IsNumeric(string input)
     {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace ManualSoftwareSystem
 {
-    public partial class FrmOperationManual : Form
+    public partial class FrmOperationManual : FrmOperationManualLayout
     {
         private void btnStop_Click(object sender, EventArgs e)
         {
@@ -30,90 +30,18 @@ namespace ManualSoftwareSystem
             frmConfirmation.ShowDialog();
             if (ENDClick)
             {
-                if (!FrmOperationManualOperator.isViewer)
-                {
-                    // Nine commas leave eight empty columns, so the start date falls in column 10,
-                    // under the start time in the header line written next. That header has nine
-                    // labels before it.
-                    strWorkComplete = FrmOperationManualOperator.strFormatName + ",,,,,,,,," + strStartDate001 + "," + DateTime.Now.ToString("yyyy/MM/dd") + "," + FrmOperationManualOperator.WeatherShare;
-                    // CR and LF are stripped so that text containing a line break cannot split the
-                    // record across file lines.
-                    lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, 2);
-                    strWorkComplete = objLanguage.Translate("総台数") + "," + objLanguage.Translate("この番号") + "," + objLanguage.Translate("認識名称(シリアルNo)") + "," + objLanguage.Translate("認識番号(製造番号)") + "," + objLanguage.Translate("他１") + "," + objLanguage.Translate("他２") + "," + objLanguage.Translate("他３") + "," + objLanguage.Translate("他４") + "," + objLanguage.Translate("他５") + "," + strStartTime001 + "," + DateTime.Now.ToString("HH:mm:ss") + "," + FrmOperationManualOperator.TemperatureShare + "," + strHH + ":" + strMM + ":" + strSS;
-                    lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, 3);
-                }
-                SumAll();
-                // Total elapsed time minus the continued offset. For example, 01:02:03 is 3723 s
-                // and a continue offset of 00:00:23 is 23 s, giving 3700. A non-numeric part
-                // throws FormatException.
-                int elapsedSeconds = Convert.ToInt32(strHH) * 60 * 60 + Convert.ToInt32(strMM) * 60 + Convert.ToInt32(strSS);
-                elapsedSeconds -= Convert.ToInt32(strHHContinue) * 60 * 60 + Convert.ToInt32(strMMContinue) * 60 + Convert.ToInt32(strSSContinue);
-                string strElapsed = elapsedSeconds.ToString();
-                if (type == "Operation Manual")
-                {
-                    strWorkHistory = strWorkHistory + "," + (intRowSelect + 1).ToString() + ",,,," + strStartDate + "," + strStartTime + "," + DateTime.Now.ToString("yyyy/M/dd") + "," + DateTime.Now.ToString("HH:mm:ss") + "," + strElapsed;
-                }
-                else
-                {
-                    strWorkHistory = strWorkHistory + "," + (intRowSelect + 1).ToString() + "," + objLanguage.Translate("1/1目の検査") + "," + loginUser + "," + FrmOperationManualOperator.RemarksShare + "," + strStartDate + "," + strStartTime + "," + DateTime.Now.ToString("yyyy/M/dd") + "," + DateTime.Now.ToString("HH:mm:ss") + "," + strElapsed;
-                }
-                SumAll();
-                intDiffAll = elapsedSeconds - intAll;
-                strDiffAll = intDiffAll.ToString();
-                // Pads listS to exactly rowCount + 1 entries. Slots below rowCount are blank, and
-                // the last slot holds the time difference. If listS already has more than rowCount
-                // entries, the loop does not run and no difference is added.
-                for (int i = listS.Count; i <= rowCount; i++)
-                {
-                    if (i == rowCount)
-                    {
-                        listS.Insert(i, strDiffAll);
-                        listSBNEF.Insert(i, "");
-                    }
-                    else
-                    {
-                        listS.Insert(i, "");
-                        listSBNEF.Insert(i, "");
-                    }
-                }
-                int index = 0;
-                // Each entry becomes two columns: its value and the flag at the same index in
-                // listSBNEF. The two lists must stay the same length, or the indexer throws
-                // ArgumentOutOfRangeException.
-                foreach (string value in listS)
-                {
-                    if (value != null)
-                    {
-                        strWorkHistory = strWorkHistory + "," + value.ToString() + "," + listSBNEF[index].ToString();
-                    }
-                    else if (value == null)
-                    {
-                        strWorkHistory = strWorkHistory + "," + string.Empty + "," + string.Empty;
-                    }
-                    index++;
-                }
-                // History is appended only outside viewer mode, and only when intRowStart is 1.
-                if (!FrmOperationManualOperator.isViewer && intRowStart == 1)
-                {
-                    StreamWriter streamWriter = new StreamWriter(strPathSave, true, System.Text.Encoding.UTF8);
-                    streamWriter.WriteLine(strWorkHistory);
-                    streamWriter.Close();
-                }
-                // New lists are created so that a later use of this form starts empty rather than
-                // with this run's entries.
-                listS = new System.Collections.Generic.List<string>();
-                listSBNEF = new System.Collections.Generic.List<string>();
-                // Closes the form once the run is recorded.
-                Dispose();
+                EndWork();
             }
             else if (RestartClick || FrmOperationManualOperator.HandingOverShare)
             {
                 // Restart or handover only resumes both timers. Nothing is written, and the clock
-                // continues from where it paused.
+                // continues from where it paused. The hand-over is done once the next operator has
+                // logged in, so the next run opens its forms again.
                 timer1.Enabled = true;
                 timer2.Enabled = true;
+                FrmOperationManualOperator.HandingOverShare = false;
             }
-            else if (FrmOperationManualOperator.ErrorClickShare = true)
+            else if (FrmOperationManualOperator.ErrorClickShare == true)
             {
                 // A fault row is written only for inspection work outside viewer mode.
                 if (type == "Inspection Work" && !FrmOperationManualOperator.isViewer)
@@ -193,39 +121,7 @@ namespace ManualSoftwareSystem
                     // with flag "F".
                     if (!FrmOperationManualOperator.blClickBlack)
                     {
-                        if (rowIndex == 0)
-                        {
-                            listS.Insert(rowIndex, strStart);
-                            listSBNEF.Insert(rowIndex, "F");
-                        }
-                        else if (rowIndex > listS.Count)
-                        {
-                            // List.Insert throws when the index is greater than Count, so the
-                            // positions before rowIndex are filled first. Slot 0 gets "0" with
-                            // flag "J" and the rest are blank. Inserting from 0 shifts any
-                            // existing entries to the right.
-                            for (int i = 0; i < rowIndex; i++)
-                            {
-                                if (i == 0)
-                                {
-                                    listS.Insert(i, "0");
-                                    listSBNEF.Insert(i, "J");
-                                }
-                                else
-                                {
-                                    listS.Insert(i, "");
-                                    listSBNEF.Insert(i, "");
-                                }
-                            }
-                            listS.Insert(rowIndex, strStart);
-                            listSBNEF.Insert(rowIndex, "F");
-                        }
-                        else
-                        {
-                            // When rowIndex equals Count, this insert appends to the end.
-                            listS.Insert(rowIndex, strStart);
-                            listSBNEF.Insert(rowIndex, "F");
-                        }
+                        InsertList(rowIndex, strStart, "F");
                     }
                     SumAll();
                     int elapsedSeconds = Convert.ToInt32(strHH) * 60 * 60 + Convert.ToInt32(strMM) * 60 + Convert.ToInt32(strSS);
@@ -303,6 +199,89 @@ namespace ManualSoftwareSystem
             {
                 Dispose();
             }
+        }
+
+        /// <summary>
+        /// Ends the run as STOP's END choice and the last step's OK/NEXT do: the completion file's
+        /// lines 2-3, the history line, and the form closes.
+        /// </summary>
+        private void EndWork()
+        {
+            if (!FrmOperationManualOperator.isViewer)
+            {
+                // Nine commas leave eight empty columns, so the start date falls in column 10,
+                // under the start time in the header line written next. That header has nine
+                // labels before it.
+                strWorkComplete = FrmOperationManualOperator.strFormatName + ",,,,,,,,," + strStartDate001 + "," + DateTime.Now.ToString("yyyy/MM/dd") + "," + FrmOperationManualOperator.WeatherShare;
+                // CR and LF are stripped so that text containing a line break cannot split the
+                // record across file lines.
+                lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, 2);
+                strWorkComplete = objLanguage.Translate("総台数") + "," + objLanguage.Translate("この番号") + "," + objLanguage.Translate("認識名称(シリアルNo)") + "," + objLanguage.Translate("認識番号(製造番号)") + "," + objLanguage.Translate("他１") + "," + objLanguage.Translate("他２") + "," + objLanguage.Translate("他３") + "," + objLanguage.Translate("他４") + "," + objLanguage.Translate("他５") + "," + strStartTime001 + "," + DateTime.Now.ToString("HH:mm:ss") + "," + FrmOperationManualOperator.TemperatureShare + "," + strHH + ":" + strMM + ":" + strSS;
+                lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, 3);
+            }
+            SumAll();
+            // Total elapsed time minus the continued offset. For example, 01:02:03 is 3723 s
+            // and a continue offset of 00:00:23 is 23 s, giving 3700. A non-numeric part
+            // throws FormatException.
+            int elapsedSeconds = Convert.ToInt32(strHH) * 60 * 60 + Convert.ToInt32(strMM) * 60 + Convert.ToInt32(strSS);
+            elapsedSeconds -= Convert.ToInt32(strHHContinue) * 60 * 60 + Convert.ToInt32(strMMContinue) * 60 + Convert.ToInt32(strSSContinue);
+            string strElapsed = elapsedSeconds.ToString();
+            if (type == "Operation Manual")
+            {
+                strWorkHistory = strWorkHistory + "," + (intRowSelect + 1).ToString() + ",,,," + strStartDate + "," + strStartTime + "," + DateTime.Now.ToString("yyyy/M/dd") + "," + DateTime.Now.ToString("HH:mm:ss") + "," + strElapsed;
+            }
+            else
+            {
+                strWorkHistory = strWorkHistory + "," + (intRowSelect + 1).ToString() + "," + objLanguage.Translate("1/1目の検査") + "," + loginUser + "," + FrmOperationManualOperator.RemarksShare + "," + strStartDate + "," + strStartTime + "," + DateTime.Now.ToString("yyyy/M/dd") + "," + DateTime.Now.ToString("HH:mm:ss") + "," + strElapsed;
+            }
+            SumAll();
+            intDiffAll = elapsedSeconds - intAll;
+            strDiffAll = intDiffAll.ToString();
+            // Pads listS to exactly rowCount + 1 entries. Slots below rowCount are blank, and
+            // the last slot holds the time difference. If listS already has more than rowCount
+            // entries, the loop does not run and no difference is added.
+            for (int i = listS.Count; i <= rowCount; i++)
+            {
+                if (i == rowCount)
+                {
+                    listS.Insert(i, strDiffAll);
+                    listSBNEF.Insert(i, "");
+                }
+                else
+                {
+                    listS.Insert(i, "");
+                    listSBNEF.Insert(i, "");
+                }
+            }
+            int index = 0;
+            // Each entry becomes two columns: its value and the flag at the same index in
+            // listSBNEF. The two lists must stay the same length, or the indexer throws
+            // ArgumentOutOfRangeException.
+            foreach (string value in listS)
+            {
+                if (value != null)
+                {
+                    strWorkHistory = strWorkHistory + "," + value.ToString() + "," + listSBNEF[index].ToString();
+                }
+                else if (value == null)
+                {
+                    strWorkHistory = strWorkHistory + "," + string.Empty + "," + string.Empty;
+                }
+                index++;
+            }
+            // History is appended only outside viewer mode, and only when intRowStart is 1.
+            if (!FrmOperationManualOperator.isViewer && intRowStart == 1)
+            {
+                StreamWriter streamWriter = new StreamWriter(strPathSave, true, System.Text.Encoding.UTF8);
+                streamWriter.WriteLine(strWorkHistory);
+                streamWriter.Close();
+            }
+            // New lists are created so that a later use of this form starts empty rather than
+            // with this run's entries.
+            listS = new System.Collections.Generic.List<string>();
+            listSBNEF = new System.Collections.Generic.List<string>();
+            // Closes the form once the run is recorded.
+            Dispose();
         }
     }
 }

@@ -7,7 +7,7 @@ using System.Net.Mail;
 
 namespace ManualSoftwareSystem
 {
-    public partial class FrmOperationManual : Form
+    public partial class FrmOperationManual : FrmOperationManualLayout
     {
         private void picMain3_Click(object sender, EventArgs e)
         {

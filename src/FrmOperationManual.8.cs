@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace ManualSoftwareSystem;
 
-public partial class FrmOperationManual : Form
+public partial class FrmOperationManual : FrmOperationManualLayout
 {
     /// <summary>
     /// All fields are static, so every instance of this form shares them and they keep their values

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace ManualSoftwareSystem
 {
-    public partial class FrmOperationManual : Form
+    public partial class FrmOperationManual : FrmOperationManualLayout
     {
 
         public dynamic objLanguage;
@@ -17,41 +17,9 @@ namespace ManualSoftwareSystem
         //EXIFオリエンテーションのID
         private const int exifOrientationID = 0x0112;
 
-        private Label lblPage;
-        private Button btnBackStart;
-        private Button btnBack;
-        private Label lblValueDetail;
-        private ProgressBar progressBar1;
-        private Panel panel1;
-        private Label lblTitle;
-        private Panel panel2;
-        private Label lblMessage;
-        private Panel panel3;
-        private Label lblComment;
-        private TextBox txtComment;
-        private PictureBox picMain3;
-        private Panel pnlPicture1;
-        private Panel pnlPicture2;
-        private PictureBox picMain1_2;
-        private Button btnOKNext;
-        private System.Windows.Forms.Timer timer1;
-        private Button btnStop;
         private BackgroundWorker backgroundWorker1;
         private System.Windows.Forms.Timer timer2;
         private BackgroundWorker backgroundWorker2;
-        private DataGridView dataGridView1;
-        private DataGridViewImageColumn PICMain1;
-        private DataGridViewImageColumn PICMain2;
-        private DataGridViewImageColumn PICSub;
-        private DataGridViewTextBoxColumn Comment;
-        private DataGridViewTextBoxColumn Title;
-        private DataGridViewTextBoxColumn Message;
-        private DataGridViewCheckBoxColumn Manual;
-        private DataGridViewTextBoxColumn Input_Conditions;
-        private DataGridViewTextBoxColumn Input_Comment;
-        private DataGridViewTextBoxColumn Input_Value1;
-        private DataGridViewTextBoxColumn Input_Value2;
-        private DataGridViewTextBoxColumn Unit;
         private DataGridViewTextBoxColumn PICMain1txt;
         private DataGridViewTextBoxColumn PICMain2txt;
         private DataGridViewTextBoxColumn PICSubtxt;

@@ -1,12 +1,13 @@
 using ManualSoftwareSystem.Operation_Manual;
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
 namespace ManualSoftwareSystem
 {
-    public partial class FrmOperationManual : Form
+    public partial class FrmOperationManual : FrmOperationManualLayout
     {
         /// <summary>
         /// Restarts the walk-through at the first step. When the screen is not a viewer on an
@@ -47,65 +48,7 @@ namespace ManualSoftwareSystem
 
                 for (int i = 0; i <= intRowSelect; i++)
                 {
-                    if (type == "Inspection Work" && !FrmOperationManualOperator.isViewer)
-                    {
-                        condition = dataGridView1[7, i].Value.ToString().Replace("\r", "").Replace("\n", "");
-                    }
-                    strTitle = dataGridView1[4, i].Value.ToString().Replace("\r", "").Replace("\n", "");
-                    strMessage = dataGridView1[5, i].Value.ToString().Replace("\r", "").Replace("\n", "");
-                    strComment = dataGridView1[3, i].Value.ToString().Replace("\r", "").Replace("\n", "");
-
-                    // If a condition does not split into exactly eight fields, commentType and the
-                    // other fields keep the values from the previous row.
-                    if (condition == string.Empty)
-                    {
-                        commentType = string.Empty;
-                        strTextType = string.Empty;
-                        strWordCount = string.Empty;
-                        strMin = string.Empty;
-                        strMax = string.Empty;
-                        strUnit = string.Empty;
-                    }
-                    else
-                    {
-                        if (condition.Split('|').Length == 8)
-                        {
-                            // Fields are taken as 0 type, 1 text type, 2 min, 3 word count, 5 max
-                            // and 6 unit; fields 4 and 7 are not read.
-                            arrayCondition = condition.Split('|');
-                            commentType = arrayCondition[0].Trim();
-                            strTextType = arrayCondition[1].Trim();
-                            strWordCount = arrayCondition[3].Trim();
-                            strMin = arrayCondition[2].Trim();
-                            strMax = arrayCondition[5].Trim();
-                            strUnit = arrayCondition[6].Trim();
-                        }
-                    }
-                    if (commentType == string.Empty)
-                    {
-                        // Every completion line has twelve comma-separated fields. Fields 10 and
-                        // 11 (result and time) stay empty here, so rewriting a row clears them.
-                        strWorkComplete = strTitle + "," + strMessage + "," + strComment + ",,,,,,,,,";
-                        lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, i + 5);
-                    }
-                    else if (commentType == "Character input")
-                    {
-                        string bms = string.Empty;
-                        // A text type ending in "]" puts "1" in field 8.
-                        if (strTextType.Substring(strTextType.Length - 1, 1) == "]")
-                        {
-                            bms = "1";
-                        }
-                        strWorkComplete = strTitle + "," + strMessage + "," + strComment + ",," + objLanguage.Translate("文字 -強制") + "," + strTextType + "," + strWordCount + "," + bms + ",,,,";
-                        lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, i + 5);
-
-                    }
-                    else if (commentType == "Integer input" || commentType == "Decimal input")
-                    {
-                        strWorkComplete = strTitle + "," + strMessage + "," + strComment + ",," + objLanguage.Translate("小数点±") + "," + strTextType + "," + strMin + "," + strMax + "," + strUnit + ",,,";
-
-                        lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, i + 5);
-                    }
+                    WriteWorkCompleteBlank(i);
                 }
 
                 intRowSelect = 1;
@@ -130,40 +73,7 @@ namespace ManualSoftwareSystem
             }
             #endregion
 
-            // List.Insert fails past Count, so when the old row lies beyond the list, positions 0
-            // to b-1 are filled first, with "0"/"J" at position 0. After that, the "BB" entry can
-            // go at b.
-            if (b == 0)
-            {
-                listS.Insert(b, "");
-                listSBNEF.Insert(b, "BB");
-            }
-            else
-            {
-                if (b > listS.Count)
-                {
-                    for (int i = 0; i < b; i++)
-                    {
-                        if (i == 0)
-                        {
-                            listS.Insert(i, "0");
-                            listSBNEF.Insert(i, "J");
-                        }
-                        else
-                        {
-                            listS.Insert(i, "");
-                            listSBNEF.Insert(i, "");
-                        }
-                    }
-                    listS.Insert(b, "");
-                    listSBNEF.Insert(b, "BB");
-                }
-                else
-                {
-                    listS.Insert(b, "");
-                    listSBNEF.Insert(b, "BB");
-                }
-            }
+            InsertList(b, "", "BB");
 
             intRowStart = 1;
             intRowSelect = 0;
@@ -196,32 +106,7 @@ namespace ManualSoftwareSystem
                     #region 作業完了
                     if (type == "Inspection Work" && !FrmOperationManualOperator.isViewer)
                     {
-                        if (FrmOperationManualOperator.commentTypeShare == string.Empty)
-                        {
-                            // Same twelve-field layout as the restart loop above, but field 10
-                            // holds the translated "否" result and field 11 holds the current time.
-                            strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",,,,,,," + objLanguage.Translate("否") + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
-                            lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
-                        }
-                        else if (FrmOperationManualOperator.commentTypeShare == "Character input")
-                        {
-                            string bn = string.Empty;
-                            if (FrmOperationManualOperator.TextTypeShare.Substring(FrmOperationManualOperator.TextTypeShare.Length - 1, 1) == "]")
-                            {
-                                bn = "1";
-                            }
-
-                            strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",," + objLanguage.Translate("文字 -強制") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.WordCountShare + "," + bn + ",," + objLanguage.Translate("否") + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
-
-                            lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
-
-                        }
-                        else if (FrmOperationManualOperator.commentTypeShare == "Integer input" || FrmOperationManualOperator.commentTypeShare == "Decimal input")
-                        {
-                            strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",," + objLanguage.Translate("小数点±") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.MinShare + "," + FrmOperationManualOperator.MaxShare + "," + FrmOperationManualOperator.UnitShare + "," + objLanguage.Translate("否") + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
-
-                            lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
-                        }
+                        WriteWorkComplete(objLanguage.Translate("否"));
 
                         #endregion
 
@@ -230,39 +115,8 @@ namespace ManualSoftwareSystem
                         int strHHStart = System.Convert.ToInt32(strHHstart) * 60 * 60 + System.Convert.ToInt32(strMMstart) * 60 + System.Convert.ToInt32(strSSstart);
                         string strHHStart_String = strHHStart.ToString();
                         #region リスト設定
-                        // Same padding rule as above, with the start seconds tagged "F" at the
-                        // shown row.
-                        if (a == 0)
-                        {
-                            listS.Insert(a, strHHStart_String);
-                            listSBNEF.Insert(a, "F");
-                        }
-                        else
-                        {
-                            if (a > listS.Count)
-                            {
-                                for (int i = 0; i < a; i++)
-                                {
-                                    if (i == 0)
-                                    {
-                                        listS.Insert(i, "0");
-                                        listSBNEF.Insert(i, "J");
-                                    }
-                                    else
-                                    {
-                                        listS.Insert(i, "");
-                                        listSBNEF.Insert(i, "");
-                                    }
-                                }
-                                listS.Insert(a, strHHStart_String);
-                                listSBNEF.Insert(a, "F");
-                            }
-                            else
-                            {
-                                listS.Insert(a, strHHStart_String);
-                                listSBNEF.Insert(a, "F");
-                            }
-                        }
+                        // The start seconds go in at the shown row, tagged "F".
+                        InsertList(a, strHHStart_String, "F");
                         #endregion
 
                         // Elapsed seconds are the end time minus the continue time. For example,
@@ -348,6 +202,259 @@ namespace ManualSoftwareSystem
                 }
             }
             #endregion
+        }
+
+        /// <summary>
+        /// Accepts the displayed step and moves to the next one, the mirror of btnBackStart_Click.
+        /// Inspection work records the step's result in the completion file and moves the part
+        /// file's resume flag to the next step; every run but the viewer times the step. After the
+        /// last step the run ends as STOP's END does, and an inspection's completion file takes
+        /// its finished name X.001.
+        /// </summary>
+        private void btnOKNext_Click(object sender, EventArgs e)
+        {
+            int b = intRowSelect;
+
+            if (!FrmOperationManualOperator.isViewer)
+            {
+                if (type == "Inspection Work")
+                {
+                    // A step with an input records the value its input dialog accepted.
+                    string strResult = FrmOperationManualOperator.SerialNumberShare;
+                    if (FrmOperationManualOperator.commentTypeShare == string.Empty)
+                    {
+                        strResult = objLanguage.Translate("合");
+                    }
+                    WriteWorkComplete(strResult);
+                    WritePartRow(b, "0");
+                    if (b + 1 < dataGridView1.Rows.Count)
+                    {
+                        WritePartRow(b + 1, "1");
+                    }
+                }
+
+                // The step's seconds on the S clock, which starts again for the next step.
+                InsertList(b, (intHHstart * 60 * 60 + intMMstart * 60 + intSSstart).ToString(), "N");
+                intHHstart = 0;
+                intMMstart = 0;
+                intSSstart = 0;
+                strHHstart = "00";
+                strMMstart = "00";
+                strSSstart = "00";
+                intRowStart = 1;
+
+                if (b + 1 == dataGridView1.Rows.Count)
+                {
+                    EndWork();
+                    if (type == "Inspection Work")
+                    {
+                        File.Move(strPathSaveComplete, strPathSaveComplete.Substring(0, strPathSaveComplete.Length - 4));
+                    }
+                    return;
+                }
+            }
+            // The viewer only moves between steps and stays on the last one.
+            else if (b + 1 == dataGridView1.Rows.Count)
+            {
+                return;
+            }
+
+            ShowStep(b + 1, sender, e);
+        }
+
+        /// <summary>
+        /// Goes back one step, the single-step form of btnBackStart_Click.
+        /// </summary>
+        private void btnBack_Click(object sender, EventArgs e)
+        {
+            int b = intRowSelect;
+
+            if (type == "Inspection Work" && !FrmOperationManualOperator.isViewer)
+            {
+                WritePartRow(b, "0");
+                WritePartRow(b - 1, "1");
+                WriteWorkCompleteBlank(b);
+            }
+            InsertList(b, "", "B");
+
+            intRowStart = 1;
+            ShowStep(b - 1, sender, e);
+        }
+
+        /// <summary>
+        /// Shows step row and stops there if STOP was pressed in its input dialog; otherwise the
+        /// back buttons are on past the first step, and an input the dialog accepted moves on.
+        /// </summary>
+        private void ShowStep(int row, object sender, EventArgs e)
+        {
+            FrmOperationManualOperator.startClickShare = false;
+            intRowSelect = row;
+            intColPicSelect = 12;
+            ShowData(intRowSelect, intColPicSelect, sender, e);
+            if (stopClick)
+            {
+                return;
+            }
+            btnBack.Enabled = intRowSelect > 0;
+            btnBackStart.Enabled = intRowSelect > 0;
+            if (FrmOperationManualOperator.startClickShare)
+            {
+                btnOKNext_Click(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// Rewrites the part file's line of step row with the resume flag in its last field.
+        /// </summary>
+        private void WritePartRow(int row, string flag)
+        {
+            string strCSV = string.Empty;
+            for (int i = 3; i <= 15; i++)
+            {
+                strCSV += dataGridView1[i, row].Value.ToString() + ",";
+            }
+            lineChanger((strCSV + flag).Replace("\r", "").Replace("\n", ""), csvPartFile, row + 1);
+        }
+
+        /// <summary>
+        /// Rewrites the completion line of step i without a result, in the layout of its input
+        /// condition.
+        /// </summary>
+        private void WriteWorkCompleteBlank(int i)
+        {
+            if (type == "Inspection Work" && !FrmOperationManualOperator.isViewer)
+            {
+                condition = dataGridView1[7, i].Value.ToString().Replace("\r", "").Replace("\n", "");
+            }
+            strTitle = dataGridView1[4, i].Value.ToString().Replace("\r", "").Replace("\n", "");
+            strMessage = dataGridView1[5, i].Value.ToString().Replace("\r", "").Replace("\n", "");
+            strComment = dataGridView1[3, i].Value.ToString().Replace("\r", "").Replace("\n", "");
+
+            // If a condition does not split into exactly eight fields, commentType and the
+            // other fields keep the values from the previous row.
+            if (condition == string.Empty)
+            {
+                commentType = string.Empty;
+                strTextType = string.Empty;
+                strWordCount = string.Empty;
+                strMin = string.Empty;
+                strMax = string.Empty;
+                strUnit = string.Empty;
+            }
+            else
+            {
+                if (condition.Split('|').Length == 8)
+                {
+                    // Fields are taken as 0 type, 1 text type, 2 min, 3 word count, 5 max
+                    // and 6 unit; fields 4 and 7 are not read.
+                    arrayCondition = condition.Split('|');
+                    commentType = arrayCondition[0].Trim();
+                    strTextType = arrayCondition[1].Trim();
+                    strWordCount = arrayCondition[3].Trim();
+                    strMin = arrayCondition[2].Trim();
+                    strMax = arrayCondition[5].Trim();
+                    strUnit = arrayCondition[6].Trim();
+                }
+            }
+            if (commentType == string.Empty)
+            {
+                // Every completion line has twelve comma-separated fields. Fields 10 and
+                // 11 (result and time) stay empty here, so rewriting a row clears them.
+                strWorkComplete = strTitle + "," + strMessage + "," + strComment + ",,,,,,,,,";
+                lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, i + 5);
+            }
+            else if (commentType == "Character input")
+            {
+                string bms = string.Empty;
+                // A text type ending in "]" puts "1" in field 8.
+                if (strTextType.Substring(strTextType.Length - 1, 1) == "]")
+                {
+                    bms = "1";
+                }
+                strWorkComplete = strTitle + "," + strMessage + "," + strComment + ",," + objLanguage.Translate("文字 -強制") + "," + strTextType + "," + strWordCount + "," + bms + ",,,,";
+                lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, i + 5);
+
+            }
+            else if (commentType == "Integer input" || commentType == "Decimal input")
+            {
+                strWorkComplete = strTitle + "," + strMessage + "," + strComment + ",," + objLanguage.Translate("小数点±") + "," + strTextType + "," + strMin + "," + strMax + "," + strUnit + ",,,";
+
+                lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, i + 5);
+            }
+        }
+
+        /// <summary>
+        /// Writes the displayed step's completion line with the result strResult and the time, in
+        /// the layout of the input condition the step's input dialog shared.
+        /// </summary>
+        private void WriteWorkComplete(string strResult)
+        {
+            if (FrmOperationManualOperator.commentTypeShare == string.Empty)
+            {
+                // Same twelve-field layout as WriteWorkCompleteBlank, but field 10
+                // holds the result and field 11 holds the current time.
+                strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",,,,,,," + strResult + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
+                lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
+            }
+            else if (FrmOperationManualOperator.commentTypeShare == "Character input")
+            {
+                string bn = string.Empty;
+                if (FrmOperationManualOperator.TextTypeShare.Substring(FrmOperationManualOperator.TextTypeShare.Length - 1, 1) == "]")
+                {
+                    bn = "1";
+                }
+
+                strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",," + objLanguage.Translate("文字 -強制") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.WordCountShare + "," + bn + ",," + strResult + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
+
+                lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
+
+            }
+            else if (FrmOperationManualOperator.commentTypeShare == "Integer input" || FrmOperationManualOperator.commentTypeShare == "Decimal input")
+            {
+                strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",," + objLanguage.Translate("小数点±") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.MinShare + "," + FrmOperationManualOperator.MaxShare + "," + FrmOperationManualOperator.UnitShare + "," + strResult + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
+
+                lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
+            }
+        }
+
+        /// <summary>
+        /// Puts a step's time entry value and its tag flag into the timing lists at its row.
+        /// List.Insert fails past Count, so when the row lies beyond the list, positions 0 to
+        /// row-1 are filled first, with "0"/"J" at position 0. After that, the entry can go at row.
+        /// </summary>
+        private void InsertList(int row, string value, string flag)
+        {
+            if (row == 0)
+            {
+                listS.Insert(row, value);
+                listSBNEF.Insert(row, flag);
+            }
+            else
+            {
+                if (row > listS.Count)
+                {
+                    for (int i = 0; i < row; i++)
+                    {
+                        if (i == 0)
+                        {
+                            listS.Insert(i, "0");
+                            listSBNEF.Insert(i, "J");
+                        }
+                        else
+                        {
+                            listS.Insert(i, "");
+                            listSBNEF.Insert(i, "");
+                        }
+                    }
+                    listS.Insert(row, value);
+                    listSBNEF.Insert(row, flag);
+                }
+                else
+                {
+                    listS.Insert(row, value);
+                    listSBNEF.Insert(row, flag);
+                }
+            }
         }
     }
 }

@@ -7,7 +7,7 @@ using ManualSoftwareSystem.Operation_Manual;
 
 namespace ManualSoftwareSystem
 {
-    public partial class FrmOperationManual : Form
+    public partial class FrmOperationManual : FrmOperationManualLayout
     {
         /// <summary>
         /// Load order matters: reset the shared flags, translate labels, make sure the progress
@@ -62,6 +62,7 @@ namespace ManualSoftwareSystem
                         // Translate messagebox text language
                         MessageBox.Show($"{objLanguage.Translate("Please select a row")}", $"{objLanguage.Translate("Preview")}", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.Close();
+                        return;
                     }
                 }
                 else
@@ -71,6 +72,7 @@ namespace ManualSoftwareSystem
                         // Translate messagebox text language
                         MessageBox.Show($"{objLanguage.Translate("Please select a row")}", $"{objLanguage.Translate("Preview")}", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.Close();
+                        return;
                     }
                 }
                 ViewClipboardValue();
