@@ -523,6 +523,8 @@ namespace ManualSoftwareSystem
             }
             else if (result == DialogResult.No)
             {
+                // The error record takes its page from here, as it does from STOP.
+                FrmOperationManualOperator.strPageError = intPage.ToString();
                 FrmOperationInputInformation objFrmInput = new FrmOperationInputInformation(csvPartFile);
                 objFrmInput.ShowDialog();
 

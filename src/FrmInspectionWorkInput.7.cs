@@ -182,10 +182,11 @@ namespace ManualSoftwareSystem
 				}
 				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Registration is Complete"), ((dynamic)objLanguage).Translate("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				FrmOperationManualOperator frmOperationManualOperator = new FrmOperationManualOperator(path, "Inspection Work");
-				// This form is disposed before the manual is shown modally, so it does not stay
-				// open underneath.
-				Dispose();
+				// Hidden, not disposed, before ShowDialog, so it does not stay open underneath and
+				// the next form's modal loop survives under Mono.
+				Hide();
 				frmOperationManualOperator.ShowDialog();
+				Close();
 			}
 		}
 		#endregion

@@ -49,9 +49,10 @@ namespace ManualSoftwareSystem.Operation_Manual
                     w.WriteLine(@"");
                 }
             }
-            // Only the seconds counter is reset here; the minute and hour counters keep their
-            // values.
+            // Each error's clock starts from zero.
             FrmOperationManual.intSSstartError = 0;
+            FrmOperationManual.intMMstartError = 0;
+            FrmOperationManual.intHHstartError = 0;
             // With the 1000 ms interval, each tick adds one second. A tick that comes while the
             // worker is still busy is dropped, so the count can fall behind real time.
             timer1.Enabled = true;
@@ -344,6 +345,7 @@ namespace ManualSoftwareSystem.Operation_Manual
         private void btnCancel_Click(object sender, EventArgs e)
         {
             FrmOperationManualOperator.ErrorCloseShare = true;
+            timer1.Enabled = false;
             Close();
         }
         private void cmbDetailedComment_KeyPress(object sender, KeyPressEventArgs e)
