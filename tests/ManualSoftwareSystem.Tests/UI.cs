@@ -19,14 +19,14 @@ internal static class UI
 
     /// <summary>
     /// Once a visible form of type T is open (a modal dialog runs its own message loop), runs
-    /// act on it; act closes it.
+    /// act on it; act closes it. Stopping the returned timer stops the wait.
     /// </summary>
-    public static void OnShown<T>(Action<T> act) where T : Form
+    public static System.Windows.Forms.Timer OnShown<T>(Action<T> act, string typeName = null) where T : Form
     {
         var timer = new System.Windows.Forms.Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (typeName == null || f.GetType().Name == typeName));
             if (form == null)
                 return;
             timer.Stop();
@@ -34,6 +34,23 @@ internal static class UI
             act(form);
         };
         timer.Start();
+        return timer;
+    }
+
+    /// <summary>Once a message box is open (under Mono a MessageBoxForm), clicks its button captioned answer.</summary>
+    public static System.Windows.Forms.Timer OnMessageBox(string answer)
+    {
+        return OnShown<Form>(f => f.Controls.OfType<Button>().First(b => b.Text == answer).PerformClick(), "MessageBoxForm");
+    }
+
+    /// <summary>Once a file dialog is open (under Mono a DialogForm), enters path as its file name and opens it.</summary>
+    public static void OnFileDialog(string path)
+    {
+        OnShown<Form>(f =>
+        {
+            f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)f.AcceptButton).PerformClick();
+        }, "DialogForm");
     }
 
     /// <summary>A designer field (control or value) of a form, by name.</summary>
