@@ -261,6 +261,8 @@ namespace ManualSoftwareSystem
             this.dataGridView1.Location = new System.Drawing.Point(14, 123);
             this.dataGridView1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.dataGridView1.Name = "dataGridView1";
+            // Whole rows, so Save, Copy, Cut and Paste find SelectedRows (Mono selects only cells otherwise).
+            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.RowHeadersWidth = 51;
             this.dataGridView1.RowTemplate.Height = 25;
             this.dataGridView1.Size = new System.Drawing.Size(1435, 963);

@@ -115,11 +115,11 @@ namespace ManualSoftwareSystem
 
                 while ((row = reader.ReadRow()) != null)
                 {
-                    Master.Add(row);
-                    // Rows with fewer than 14 fields stay in Master but never reach the grid, so a
-                    // save drops them.
+                    // Rows with fewer than 14 fields never reach Master or the grid, so a save
+                    // drops them, and Master row i is grid row i.
                     if (row.Count >= 14)
                     {
+                        Master.Add(row);
                         // The first three columns are the picture cells and start empty. CSV field
                         // k goes to grid column k+3, so fields 9-11 land in the base64 columns
                         // 12-14. The path column always takes field 12 of the first row, not of
@@ -142,7 +142,6 @@ namespace ManualSoftwareSystem
                         Master[i][10],
                         Master[i][11],
                         Master[0][12],
-                        Master[i][13],
                         };
 
                         //use keep excel path.
@@ -190,8 +189,8 @@ namespace ManualSoftwareSystem
 
                             }
                         }
+                        i++;
                     }
-                    i++;
                 }
                 reader.Close();
             }

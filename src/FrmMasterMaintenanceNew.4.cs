@@ -12,7 +12,7 @@ namespace ManualSoftwareSystem
 
         /// <summary>
         /// Runs on Save: confirm, validate every field, build one file stem, write a .000 and a
-        /// .003 file, then open the detail screen on the .000 file.
+        /// .003 file, then open the detail screen on the .003 file.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -193,10 +193,12 @@ namespace ManualSoftwareSystem
 
                 MessageBox.Show(this, objLanguage.Translate("Registration is Complete"), objLanguage.Translate("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                // The detail screen receives the .000 path, not the .003 one.
-                FrmMasterMaintenanceDetail owner = new FrmMasterMaintenanceDetail(pathFileName, loginUser);
-                this.Dispose();
+                // The detail screen receives the .003 master; its Save refreshes the .000 copy.
+                FrmMasterMaintenanceDetail owner = new FrmMasterMaintenanceDetail(pathFileName003, loginUser);
+                // Hidden, not disposed, before ShowDialog: disposing first breaks the loop under Mono.
+                this.Hide();
                 owner.ShowDialog();
+                this.Close();
             }
         }
 

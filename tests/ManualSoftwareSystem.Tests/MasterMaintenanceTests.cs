@@ -1,0 +1,173 @@
+using System.Reflection;
+using ManualSoftwareSystem;
+using ManualSoftwareSystem.Inspection_Work;
+
+public class MasterMaintenanceTests
+{
+    /// <summary>
+    /// Answers the next message boxes in turn with the named buttons; returns their texts.
+    /// </summary>
+    static List<string> OnMessageBoxes(params string[] buttons)
+    {
+        var texts = new List<string>();
+        Form last = null;
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f != last && f.GetType().Name == "MessageBoxForm");
+            if (box == null)
+                return;
+            last = box;
+            texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+            if (texts.Count == buttons.Length)
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == buttons[texts.Count - 1]).PerformClick();
+        };
+        timer.Start();
+        return texts;
+    }
+
+    /// <summary>Writes a 3-step master and opens the Detail form on it.</summary>
+    static FrmMasterMaintenanceDetail OpenDetail(string master)
+    {
+        File.WriteAllLines(master, new[]
+        {
+            "c1,T1,M1,False,,,,,,,,,out.xlsx,1",
+            "c2,T2,M2,True,,,,,,,,,out.xlsx,0",
+            "c3,T3,M3,False,,,,,,,,,out.xlsx,0",
+        });
+        var frmDetail = new FrmMasterMaintenanceDetail(master, "admin");
+        frmDetail.Show();
+        return frmDetail;
+    }
+
+    [Fact]
+    public void NewSaveWritesTheMasterAndItsWorkingCopy()
+    {
+        UI.Start();
+        var texts = OnMessageBoxes("Yes", "OK");
+        var frmNew = new FrmMasterMaintenanceNew("admin");
+        frmNew.Show();
+        foreach (string box in new[] { "txtNameFormat", "txtProductNo", "txtVersion", "txtIndex", "txtInformation1", "txtInformation2", "txtInformation3", "txtInformation4", "txtInformation5" })
+            UI.Get<TextBox>(frmNew, box).Text = "A B";
+        UI.Get<TextBox>(frmNew, "txtExcelOutput").Text = "out.xlsx";
+        // Save reads the key again: with none inserted it warns and ends the application, which
+        // closes this form; the handler goes on to write both files and then fails on the closed
+        // form at its next message box.
+        Record.Exception(() => UI.Click(frmNew, "btnSave"));
+        // Takes in the quit message Application.Exit posted, so later dialogs still show.
+        Application.DoEvents();
+
+        Assert.Equal(new[] { "Are you sure with this registration information?", "Please insert the USB key." }, texts);
+        string[] files = Directory.GetFiles("Master", "AB_AB_AB_AB_AB_AB_AB_AB_AB_*").OrderBy(f => f).ToArray();
+        Assert.Equal(new[] { ".000", ".003" }, files.Select(Path.GetExtension));
+        Assert.All(files, f => Assert.Equal(new[] { ",,,False,,,,,,,,,out.xlsx" }, File.ReadAllLines(f)));
+    }
+
+    [Fact]
+    public void DetailSaveWritesTheStepsWithTheirConditionAndRefreshesTheWorkingCopy()
+    {
+        UI.Start();
+        var frmDetail = OpenDetail("steps.003");
+        UI.Click(frmDetail, "btnAddLine");
+        UI.OnShown<FrmCondition>(f =>
+        {
+            UI.Get<ComboBox>(f, "cmbType").SelectedIndex = 2;
+            UI.Get<TextBox>(f, "txtComment").Text = "Torque";
+            UI.Get<TextBox>(f, "txtValue1").Text = "1";
+            UI.Get<ComboBox>(f, "cmbLower").SelectedItem = "<=";
+            UI.Get<TextBox>(f, "txtValue2").Text = "9";
+            UI.Get<TextBox>(f, "txtUnit").Text = "Nm";
+            UI.Click(f, "btnOK");
+        });
+        var grid = UI.Get<DataGridView>(frmDetail, "dataGridView1");
+        typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(7, 3) });
+        var texts = OnMessageBoxes("OK");
+        UI.Click(frmDetail, "btnSave");
+        frmDetail.Close();
+
+        Assert.Equal(new[] { "Save is Complete." }, texts);
+        string[] lines = File.ReadAllLines("steps.003");
+        Assert.Equal(new[]
+        {
+            "c1,T1,M1,False,,,,,,,,,out.xlsx,1",
+            "c2,T2,M2,True,,,,,,,,,out.xlsx,0",
+            "c3,T3,M3,False,,,,,,,,,out.xlsx,0",
+            ",,,,Integer input|Torque|1|<=|None|9|Nm|0,Torque,1,9,Nm,,,,out.xlsx,0",
+        }, lines);
+        Assert.Equal(lines, File.ReadAllLines("steps.000"));
+    }
+
+    [Fact]
+    public void DetailCopyAndPasteCopiesALine()
+    {
+        UI.Start();
+        var frmDetail = OpenDetail("copy.003");
+        var grid = UI.Get<DataGridView>(frmDetail, "dataGridView1");
+        grid.Rows[0].Selected = true;
+        UI.Click(frmDetail, "btnCopyLine");
+        grid.ClearSelection();
+        grid.Rows[2].Selected = true;
+        UI.Click(frmDetail, "btnPasteLine");
+        var rows = new[] { 0, 2 }.Select(r => string.Join(",", grid.Rows[r].Cells.Cast<DataGridViewCell>().Skip(3).Select(c => c.Value))).ToArray();
+        frmDetail.Close();
+
+        Assert.Equal("c1,T1,M1,False,,,,,,,,,out.xlsx", rows[0]);
+        Assert.Equal(rows[0], rows[1]);
+    }
+
+    [Fact]
+    public void LogInRefusesAWrongPasswordAndOpensItsAreaWithTheRightOne()
+    {
+        UI.Start();
+        File.WriteAllLines("SettingLogIn.sys", new[] { "secret" });
+        string opened = null;
+        UI.OnShown<FrmMasterMaintenanceNew>(f => { opened = UI.Get<string>(f, "loginUser"); f.Close(); });
+        var frmLogIn = new FrmSettingLogIn("MasterNew", "admin");
+        frmLogIn.Show();
+        var texts = OnMessageBoxes("OK");
+        UI.Get<TextBox>(frmLogIn, "txtPassword").Text = "wrong";
+        UI.Click(frmLogIn, "btnOK");
+        Assert.Equal(new[] { "Password is not correct." }, texts);
+        Assert.Null(opened);
+        Assert.True(frmLogIn.Visible);
+
+        UI.Get<TextBox>(frmLogIn, "txtPassword").Text = "secret";
+        UI.Click(frmLogIn, "btnOK");
+        Assert.Equal("admin", opened);
+        Assert.True(frmLogIn.IsDisposed);
+    }
+
+    [Fact]
+    public void SettingLetsAnEmptyPasswordInAndSavesTheNewOne()
+    {
+        UI.Start();
+        File.Delete("SettingLogIn.sys");
+        var frmLogIn = new FrmSettingLogIn("Setting", "admin");
+        frmLogIn.Show();
+        UI.Get<TextBox>(frmLogIn, "txtNewPassword").Text = "secret";
+        UI.Click(frmLogIn, "btnOK");
+
+        Assert.True(frmLogIn.IsDisposed);
+        Assert.Equal(new[] { "secret" }, File.ReadAllLines("SettingLogIn.sys"));
+    }
+
+    [Theory]
+    [InlineData("Character input|Serial|AB**9|5|1|1||", "Serial", "AB**9", "5", "")]
+    [InlineData("Integer input|Torque|1|<|<=|9|Nm|1", "Torque", "1", "9", "Nm")]
+    [InlineData("Decimal input|Length|0.5|None|<|2.5|mm|0", "Length", "0.5", "2.5", "mm")]
+    public void ConditionReadsBackAndWritesEachKind(string condition, string comment, string value1, string value2, string unit)
+    {
+        UI.Start();
+        var frmCondition = new FrmCondition(condition);
+        frmCondition.Show();
+        UI.Click(frmCondition, "btnOK");
+
+        Assert.False(FrmMasterMaintenanceDetail.isCancel);
+        Assert.Equal(condition, FrmMasterMaintenanceDetail.conditionForSave);
+        Assert.Equal(new[] { comment, value1, value2, unit }, new[] { FrmMasterMaintenanceDetail.inputComment, FrmMasterMaintenanceDetail.inputValue1, FrmMasterMaintenanceDetail.inputValue2, FrmMasterMaintenanceDetail.strUnit });
+    }
+}
