@@ -89,10 +89,10 @@ namespace ManualSoftwareSystem
             // 
             // txtExcelOutput
             // 
-            this.txtExcelOutput.Location = new System.Drawing.Point(250, 527);
+            this.txtExcelOutput.Location = new System.Drawing.Point(18, 565);
             this.txtExcelOutput.Margin = new System.Windows.Forms.Padding(7, 8, 7, 8);
             this.txtExcelOutput.Name = "txtExcelOutput";
-            this.txtExcelOutput.Size = new System.Drawing.Size(510, 29);
+            this.txtExcelOutput.Size = new System.Drawing.Size(742, 29);
             this.txtExcelOutput.TabIndex = 106;
             // 
             // lblInformation5
@@ -288,7 +288,7 @@ namespace ManualSoftwareSystem
             // 
             this.lblExcelOutputFormatSetting.AutoSize = true;
             this.lblExcelOutputFormatSetting.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            this.lblExcelOutputFormatSetting.Location = new System.Drawing.Point(18, 530);
+            this.lblExcelOutputFormatSetting.Location = new System.Drawing.Point(18, 528);
             this.lblExcelOutputFormatSetting.Name = "lblExcelOutputFormatSetting";
             this.lblExcelOutputFormatSetting.TabIndex = 104;
             this.lblExcelOutputFormatSetting.Text = "Excel output format setting";
@@ -297,7 +297,7 @@ namespace ManualSoftwareSystem
             // 
             this.btnSelect.BackColor = System.Drawing.Color.LightGray;
             this.btnSelect.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            this.btnSelect.Location = new System.Drawing.Point(770, 519);
+            this.btnSelect.Location = new System.Drawing.Point(770, 557);
             this.btnSelect.Name = "btnSelect";
             this.btnSelect.Size = new System.Drawing.Size(100, 45);
             this.btnSelect.TabIndex = 107;
@@ -309,7 +309,7 @@ namespace ManualSoftwareSystem
             // 
             this.btnClear.BackColor = System.Drawing.Color.LightGray;
             this.btnClear.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            this.btnClear.Location = new System.Drawing.Point(18, 585);
+            this.btnClear.Location = new System.Drawing.Point(18, 620);
             this.btnClear.Name = "btnClear";
             this.btnClear.Size = new System.Drawing.Size(128, 45);
             this.btnClear.TabIndex = 108;
@@ -321,7 +321,7 @@ namespace ManualSoftwareSystem
             // 
             this.btnSave.BackColor = System.Drawing.Color.LightGray;
             this.btnSave.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            this.btnSave.Location = new System.Drawing.Point(602, 585);
+            this.btnSave.Location = new System.Drawing.Point(602, 620);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(128, 45);
             this.btnSave.TabIndex = 109;
@@ -333,7 +333,7 @@ namespace ManualSoftwareSystem
             // 
             this.btnCancel.BackColor = System.Drawing.Color.LightGray;
             this.btnCancel.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-            this.btnCancel.Location = new System.Drawing.Point(742, 585);
+            this.btnCancel.Location = new System.Drawing.Point(742, 620);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(128, 45);
             this.btnCancel.TabIndex = 110;
@@ -343,7 +343,7 @@ namespace ManualSoftwareSystem
             // 
             // FrmMasterMaintenanceNew
             // 
-            this.ClientSize = new System.Drawing.Size(900, 650);
+            this.ClientSize = new System.Drawing.Size(900, 685);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnClear);
