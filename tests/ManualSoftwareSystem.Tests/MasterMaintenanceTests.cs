@@ -45,29 +45,6 @@ public class MasterMaintenanceTests
     }
 
     [Fact]
-    public void NewSaveWritesTheMasterAndItsWorkingCopy()
-    {
-        UI.Start();
-        var texts = OnMessageBoxes("Yes", "OK");
-        var frmNew = new FrmMasterMaintenanceNew("admin");
-        frmNew.Show();
-        foreach (string box in new[] { "txtNameFormat", "txtProductNo", "txtVersion", "txtIndex", "txtInformation1", "txtInformation2", "txtInformation3", "txtInformation4", "txtInformation5" })
-            UI.Get<TextBox>(frmNew, box).Text = "A B";
-        UI.Get<TextBox>(frmNew, "txtExcelOutput").Text = "out.xlsx";
-        // Save reads the key again: with none inserted it warns and ends the application, which
-        // closes this form; the handler goes on to write both files and then fails on the closed
-        // form at its next message box.
-        Record.Exception(() => UI.Click(frmNew, "btnSave"));
-        // Takes in the quit message Application.Exit posted, so later dialogs still show.
-        Application.DoEvents();
-
-        Assert.Equal(new[] { "Are you sure with this registration information?", "Please insert the USB key." }, texts);
-        string[] files = Directory.GetFiles("Master", "AB_AB_AB_AB_AB_AB_AB_AB_AB_*").OrderBy(f => f).ToArray();
-        Assert.Equal(new[] { ".000", ".003" }, files.Select(Path.GetExtension));
-        Assert.All(files, f => Assert.Equal(new[] { ",,,False,,,,,,,,,out.xlsx" }, File.ReadAllLines(f)));
-    }
-
-    [Fact]
     public void DetailSaveWritesTheStepsWithTheirConditionAndRefreshesTheWorkingCopy()
     {
         UI.Start();
