@@ -4,29 +4,15 @@ using ManualSoftwareSystem.Inspection_Work;
 
 public class MasterMaintenanceTests
 {
-    /// <summary>
-    /// Answers the next message boxes in turn with the named buttons; returns their texts.
-    /// </summary>
-    static List<string> OnMessageBoxes(params string[] buttons)
+    /// <summary>Once a message box is open, clicks its button captioned button; returns its text.</summary>
+    static List<string> OnMessageBox(string button)
     {
         var texts = new List<string>();
-        Form last = null;
-        var timer = new System.Windows.Forms.Timer { Interval = 50 };
-        timer.Tick += (s, e) =>
+        UI.OnShown<Form>(box =>
         {
-            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f != last && f.GetType().Name == "MessageBoxForm");
-            if (box == null)
-                return;
-            last = box;
             texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-            if (texts.Count == buttons.Length)
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == buttons[texts.Count - 1]).PerformClick();
-        };
-        timer.Start();
+            box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+        }, "MessageBoxForm");
         return texts;
     }
 
@@ -62,7 +48,7 @@ public class MasterMaintenanceTests
         });
         var grid = UI.Get<DataGridView>(frmDetail, "dataGridView1");
         typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(7, 3) });
-        var texts = OnMessageBoxes("OK");
+        var texts = OnMessageBox("OK");
         UI.Click(frmDetail, "btnSave");
         frmDetail.Close();
 
@@ -105,7 +91,7 @@ public class MasterMaintenanceTests
         UI.OnShown<FrmMasterMaintenanceNew>(f => { opened = UI.Get<string>(f, "loginUser"); f.Close(); });
         var frmLogIn = new FrmSettingLogIn("MasterNew", "admin");
         frmLogIn.Show();
-        var texts = OnMessageBoxes("OK");
+        var texts = OnMessageBox("OK");
         UI.Get<TextBox>(frmLogIn, "txtPassword").Text = "wrong";
         UI.Click(frmLogIn, "btnOK");
         Assert.Equal(new[] { "Password is not correct." }, texts);
