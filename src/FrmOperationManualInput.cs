@@ -628,11 +628,12 @@ namespace ManualSoftwareSystem
             {
                 // メインフォームへ遷移，ユーザーIDを渡す
                 FrmMain frmMain = new(loginuser);
-                // フォームを隠す（Monoでは破棄後のShowDialogでメッセージループが壊れる）
+                // フォームを隠して閉じる（Monoでは破棄後のShowDialogでメッセージループが壊れ、
+                // 開いたままではメイン画面のApplication.Exitで破棄されてループが終わらない）
                 Hide();
+                Close();
                 // メインフォームを開く
                 frmMain.ShowDialog();
-                Close();
             }
             else
             {

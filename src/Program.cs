@@ -17,7 +17,9 @@ namespace ManualSoftwareSystem
             Application.SetCompatibleTextRenderingDefault(false);
             // Every form copies the language object in its constructor, so it is set first.
             FrmOperationManualOperator.objLanguage = new lib.Language();
-            Application.Run(new FrmOperationManualOperator(string.Empty, string.Empty));
+            // Shown as a dialog: under Mono a loop whose form Application.Exit disposed from a
+            // nested dialog never ends, and a dialog closed before the next opens is not disposed.
+            new FrmOperationManualOperator(string.Empty, string.Empty).ShowDialog();
         }
     }
 }

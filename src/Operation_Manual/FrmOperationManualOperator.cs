@@ -75,9 +75,11 @@ namespace ManualSoftwareSystem.Operation_Manual
             {
                 next = new FrmOperationManualInput(csvPartFile, txtLogin.Text.Trim(), type);
             }
+            // Closed (a dialog is only hidden) before the next form opens: an Application.Exit
+            // from a later form then finds no form whose disposal leaves this loop waiting (Mono).
             Hide();
-            next.ShowDialog();
             Close();
+            next.ShowDialog();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
