@@ -511,7 +511,7 @@ namespace ManualSoftwareSystem
         /// <summary>
         /// Yes returns and leaves the dialog open, so the operator can correct the entry. No opens
         /// the input-information form modally on csvPartFile, and only after it closes are the
-        /// start flags set and this form disposed.
+        /// start flags set and this form closed.
         /// </summary>
         private void Error_judment()
         {
@@ -535,8 +535,7 @@ namespace ManualSoftwareSystem
 
                 FrmOperationManualOperator.startClickShare = true;
 
-                // This path ends with Dispose rather than Close.
-                this.Dispose();
+                this.Close();
             }
         }
 
@@ -985,12 +984,12 @@ namespace ManualSoftwareSystem
         }
 
         /// <summary>
-        /// stopClick is static, so setting it after Dispose still reaches the guiding screen. Load
+        /// stopClick is static, so it reaches the guiding screen once this dialog has closed. Load
         /// reset it to false.
         /// </summary>
         private void btnStop_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
 
             FrmOperationManual.stopClick = true;
         }

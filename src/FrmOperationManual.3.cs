@@ -112,6 +112,8 @@ namespace ManualSoftwareSystem
 
                     if (FrmOperationManualOperator.ErrorCloseShare)
                     {
+                        // A closed screen does not advance, whatever the dialog accepted.
+                        FrmOperationManualOperator.startClickShare = false;
                         Close();
                         return;
                     }

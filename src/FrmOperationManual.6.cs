@@ -193,11 +193,11 @@ namespace ManualSoftwareSystem
                 }
                 listS = new System.Collections.Generic.List<string>();
                 listSBNEF = new System.Collections.Generic.List<string>();
-                Dispose();
+                Close();
             }
             else
             {
-                Dispose();
+                Close();
             }
         }
 
@@ -281,7 +281,7 @@ namespace ManualSoftwareSystem
             listS = new System.Collections.Generic.List<string>();
             listSBNEF = new System.Collections.Generic.List<string>();
             // Closes the form once the run is recorded.
-            Dispose();
+            Close();
         }
     }
 }

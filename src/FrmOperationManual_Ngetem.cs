@@ -219,6 +219,13 @@ namespace ManualSoftwareSystem
             {
                 if (type == "Inspection Work")
                 {
+                    // An input its dialog did not accept (Cancel, or STOP then Restart) is asked
+                    // for again, not recorded.
+                    if (FrmOperationManualOperator.commentTypeShare != string.Empty && !FrmOperationManualOperator.startClickShare)
+                    {
+                        ShowStep(b, sender, e);
+                        return;
+                    }
                     // A step with an input records the value its input dialog accepted.
                     string strResult = FrmOperationManualOperator.SerialNumberShare;
                     if (FrmOperationManualOperator.commentTypeShare == string.Empty)

@@ -83,6 +83,23 @@ public class MasterMaintenanceTests
     }
 
     [Fact]
+    public void DetailIsUsableAgainAfterAPreviewEndedWithStopEnd()
+    {
+        UI.Start();
+        var frmDetail = OpenDetail("preview.003");
+        UI.OnShown<FrmOperationManual>(f =>
+        {
+            UI.OnShown<FrmOperationConfirmation>(c => UI.Click(c, "btnEnd"));
+            UI.Click(f, "btnStop");
+        });
+        UI.Click(frmDetail, "btnViewer");
+        bool enabled = frmDetail.Enabled;
+        frmDetail.Close();
+
+        Assert.True(enabled);
+    }
+
+    [Fact]
     public void LogInRefusesAWrongPasswordAndOpensItsAreaWithTheRightOne()
     {
         UI.Start();

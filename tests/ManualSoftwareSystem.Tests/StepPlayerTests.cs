@@ -148,4 +148,52 @@ public class StepPlayerTests
         Assert.False(handingOver);
         Assert.True(playing);
     }
+
+    [Fact]
+    public void AnInputNotAcceptedIsAskedForAgainAndNotRecorded()
+    {
+        bool enabled = false;
+        string afterCancel = null;
+        Run("part.000", "Inspection Work", f =>
+        {
+            UI.OnShown<FrmComment>(c => UI.Click(c, "btnCancel"));
+            UI.Click(f, "btnOKNext");   // step 2 asks: Cancel
+            UI.OnShown<FrmComment>(c =>
+            {
+                UI.OnShown<FrmOperationConfirmation>(o => UI.Click(o, "btnRestart"));
+                UI.Click(c, "btnStop");
+            });
+            UI.Click(f, "btnOKNext");   // asked again: STOP, Restart
+            afterCancel = File.ReadAllLines("part.001.nck")[5];
+            enabled = f.Enabled;
+            Answer("AB129");
+            UI.Click(f, "btnOKNext");   // asked again: the answer moves on to step 3
+            f.Close();
+        });
+
+        Assert.Equal("", afterCancel.Split(',')[10]);
+        Assert.True(enabled);
+        Assert.Equal("AB129", Fields("part.001.nck", 6)[9]);
+    }
+
+    [Fact]
+    public void ARefusedValueAnsweredNoRecordsTheErrorAndClosesWithoutAdvancing()
+    {
+        Run("part.000", "Inspection Work", f =>
+        {
+            UI.OnShown<FrmComment>(c =>
+            {
+                UI.OnMessageBox("No");
+                UI.OnShown<FrmOperationInputInformation>(i => UI.Click(i, "btnOK"));
+                UI.Get<ComboBox>(c, "cmbSerialNumber").Text = "XY";
+                UI.Click(c, "btnOK");
+            });
+            UI.Click(f, "btnOKNext");
+        });
+
+        Assert.True(File.Exists(Path.Combine("Error", "part.002")));
+        Assert.Equal("", Fields("part.001.nck", 6)[10]);
+        Assert.Equal("0,1,0", string.Join(",", File.ReadAllLines("part.000").Select(l => l.Split(',').Last())));
+        Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+    }
 }
