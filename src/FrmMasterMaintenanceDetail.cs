@@ -115,9 +115,9 @@ namespace ManualSoftwareSystem
 
                 while ((row = reader.ReadRow()) != null)
                 {
-                    // Rows with fewer than 14 fields never reach Master or the grid, so a save
-                    // drops them, and Master row i is grid row i.
-                    if (row.Count >= 14)
+                    // Rows with fewer than 13 fields (up to the path, as New writes its line) never
+                    // reach Master or the grid, so a save drops them, and Master row i is grid row i.
+                    if (row.Count >= 13)
                     {
                         Master.Add(row);
                         // The first three columns are the picture cells and start empty. CSV field
@@ -194,6 +194,7 @@ namespace ManualSoftwareSystem
                 }
                 reader.Close();
             }
+            SetManualColumn(false);
             dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             dataGridView1.ShowCellToolTips = false;
             dataGridView1.AllowUserToOrderColumns = false;
@@ -456,7 +457,9 @@ namespace ManualSoftwareSystem
                 return;
             }
 
+            SetManualColumn(true);
             DataObject dataObj = dataGridView1.GetClipboardContent();
+            SetManualColumn(false);
             if (dataObj != null)
                 Clipboard.SetDataObject(dataObj);
         }
@@ -537,6 +540,22 @@ namespace ManualSoftwareSystem
 
                 rowIndex++;
 
+            }
+            SetManualColumn(false);
+        }
+
+        /// <summary>
+        /// Under Mono a check box cell draws and toggles only a Boolean, and a Boolean gives no
+        /// clipboard text: the Manual column (6) holds Booleans, and its text True/False while the
+        /// grid is copied.
+        /// </summary>
+        private void SetManualColumn(bool asText)
+        {
+            dataGridView1.EndEdit();
+            foreach (DataGridViewRow row in dataGridView1.Rows)
+            {
+                bool manual = row.Cells[6].Value?.ToString() == "True";
+                row.Cells[6].Value = asText ? manual.ToString() : manual;
             }
         }
         /// <summary>
@@ -737,7 +756,9 @@ namespace ManualSoftwareSystem
             // The flag is set only for the modal preview and cleared once it closes. The grid
             // itself is passed, so the preview shows unsaved edits.
             FrmOperationManualOperator.isViewer = true;
+            SetManualColumn(true);
             FrmOperationManual frmOperationManual = new FrmOperationManual(true, dataGridView1, csvPartFile, "Inspection Work", loginUser);
+            SetManualColumn(false);
 
             frmOperationManual.ShowDialog();
             FrmOperationManualOperator.isViewer = false;

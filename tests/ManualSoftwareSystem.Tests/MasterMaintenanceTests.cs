@@ -59,7 +59,7 @@ public class MasterMaintenanceTests
             "c1,T1,M1,False,,,,,,,,,out.xlsx,1",
             "c2,T2,M2,True,,,,,,,,,out.xlsx,0",
             "c3,T3,M3,False,,,,,,,,,out.xlsx,0",
-            ",,,,Integer input|Torque|1|<=|None|9|Nm|0,Torque,1,9,Nm,,,,out.xlsx,0",
+            ",,,False,Integer input|Torque|1|<=|None|9|Nm|0,Torque,1,9,Nm,,,,out.xlsx,0",
         }, lines);
         Assert.Equal(lines, File.ReadAllLines("steps.000"));
     }
@@ -83,12 +83,53 @@ public class MasterMaintenanceTests
     }
 
     [Fact]
-    public void DetailIsUsableAgainAfterAPreviewEndedWithStopEnd()
+    public void DetailEditsAMasterInNewsLayoutAndKeepsItsOutputPath()
+    {
+        UI.Start();
+        File.WriteAllLines("new.003", new[] { ",,,False,,,,,,,,,out.xlsx" });
+        var frmDetail = new FrmMasterMaintenanceDetail("new.003", "admin");
+        frmDetail.Show();
+        UI.Click(frmDetail, "btnAddLine");
+        OnMessageBox("OK");
+        UI.Click(frmDetail, "btnSave");
+        frmDetail.Close();
+
+        Assert.Equal(new[] { ",,,False,,,,,,,,,out.xlsx,1", ",,,False,,,,,,,,,out.xlsx,0" }, File.ReadAllLines("new.003"));
+    }
+
+    [Fact]
+    public void DetailSavesTheManualFlagsSetInTheGridAndShowsThemOnReopening()
+    {
+        UI.Start();
+        var frmDetail = OpenDetail("manual.003");
+        var grid = UI.Get<DataGridView>(frmDetail, "dataGridView1");
+        foreach (int row in new[] { 1, 2 })   // True turned off, False turned on
+        {
+            grid.CurrentCell = grid[6, row];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(6, row) });
+        }
+        OnMessageBox("OK");
+        UI.Click(frmDetail, "btnSave");
+        frmDetail.Close();
+        frmDetail = new FrmMasterMaintenanceDetail("manual.003", "admin");
+        frmDetail.Show();
+        grid = UI.Get<DataGridView>(frmDetail, "dataGridView1");
+        var shown = Enumerable.Range(0, 3).Select(r => grid[6, r].FormattedValue).ToArray();
+        frmDetail.Close();
+
+        Assert.Equal(new[] { "False", "False", "True" }, File.ReadAllLines("manual.003").Select(l => l.Split(',')[3]));
+        Assert.Equal(new object[] { false, false, true }, shown);
+    }
+
+    [Fact]
+    public void DetailPreviewSkipsTheFalseStepsAndLeavesTheDetailUsableAfterStopEnd()
     {
         UI.Start();
         var frmDetail = OpenDetail("preview.003");
+        int steps = 0;
         UI.OnShown<FrmOperationManual>(f =>
         {
+            steps = UI.Get<DataGridView>(f, "dataGridView1").Rows.Count;
             UI.OnShown<FrmOperationConfirmation>(c => UI.Click(c, "btnEnd"));
             UI.Click(f, "btnStop");
         });
@@ -96,6 +137,7 @@ public class MasterMaintenanceTests
         bool enabled = frmDetail.Enabled;
         frmDetail.Close();
 
+        Assert.Equal(1, steps);   // the Manual False steps are skipped
         Assert.True(enabled);
     }
 
