@@ -160,8 +160,6 @@ namespace ManualSoftwareSystem.Inspection_Result
                 //get Value , Read by Streamreader StreamReader.
                 using (System.IO.StreamReader sr_Row = new System.IO.StreamReader(filePath))
                 {
-                    // This counts every physical line, blank ones included, so the checks for 0
-                    // and 2 refer to file lines, not to added rows.
                     int row_count = 0;//User to skip column header.
                     while (sr_Row.Peek() >= 0)
                     {
@@ -174,19 +172,8 @@ namespace ManualSoftwareSystem.Inspection_Result
                             {
                                 // Spit by comma (,)
                                 line_column = line_text.Split(',');
-                                // if it's line 0 , it will be Column Header, remove it by "-1"
-                                if (row_count == 0)
-                                {
-                                    // Rows.Add rejects an array longer than the column count.
-                                    // Lines with fewer fields leave their last cells empty.
-                                    line_column = line_column.Take(line_column.Length - 1).ToArray();
-                                }
-                                // the lisnt 2 is "PASS,\r\n", So, it will be remove.
-                                if (row_count == 2)
-                                {
-                                    line_column = line_column.Take(line_column.Length - 1).ToArray();
-                                }
-                                //Add row into dt_return.
+                                //Add row into dt_return. Lines with fewer fields than the widest
+                                // leave their last cells empty.
                                 dt_return.Rows.Add(line_column);
                             }
                         }

@@ -29,10 +29,9 @@ public class ResultsSearchTests
         Assert.Equal(lines.Length, grid.RowCount);
         for (int i = 0; i < lines.Length; i++)
         {
-            // Lines 0 and 2 keep their last field (the spreadsheet path, the elapsed time) hidden.
-            var fields = lines[i].Split(',').Take(i == 0 || i == 2 ? 12 : 15);
+            var fields = lines[i].Split(',');
             var cells = grid.Rows[i].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value));
-            Assert.Equal(fields.Concat(Enumerable.Repeat("", 15 - fields.Count())), cells);
+            Assert.Equal(fields.Concat(Enumerable.Repeat("", 15 - fields.Length)), cells);
         }
         frm.Close();
     }
