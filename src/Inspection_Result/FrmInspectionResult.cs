@@ -160,7 +160,6 @@ namespace ManualSoftwareSystem.Inspection_Result
                 //get Value , Read by Streamreader StreamReader.
                 using (System.IO.StreamReader sr_Row = new System.IO.StreamReader(filePath))
                 {
-                    int row_count = 0;//User to skip column header.
                     while (sr_Row.Peek() >= 0)
                     {
                         line_text = sr_Row.ReadLine();
@@ -177,8 +176,6 @@ namespace ManualSoftwareSystem.Inspection_Result
                                 dt_return.Rows.Add(line_column);
                             }
                         }
-                        // Next Row number.
-                        row_count++;
                     }
                 }
             }
