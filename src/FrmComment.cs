@@ -622,6 +622,11 @@ namespace ManualSoftwareSystem
                 {
                     Error_judment();
                 }
+                else if ((strLess != "None" || strMore != "None") && !int.TryParse(cmbSerialNumber.Text.Trim(), out _))
+                {
+                    // A number past the 32-bit range cannot be judged against min and max.
+                    Error_judment();
+                }
                 else
                 {
                     // strLess is the operator between min and the value, and strMore is the
@@ -633,9 +638,6 @@ namespace ManualSoftwareSystem
                     {
                         if (strMore == "<")
                         {
-                            // Values outside the Int32 range, such as "3000000000", make
-                            // Convert.ToInt32 throw OverflowException instead of being judged out
-                            // of range.
                             if (Convert.ToInt32(cmbSerialNumber.Text.Trim()) < intMax)
                             {
                                 FrmOperationManualOperator.SerialNumberShare = cmbSerialNumber.Text.Trim();
@@ -787,6 +789,11 @@ namespace ManualSoftwareSystem
                 }
                 else if (cmbSerialNumber.Text.Trim().Length == 0)
                 {
+                    Error_judment();
+                }
+                else if ((strLess != "None" || strMore != "None") && !double.TryParse(cmbSerialNumber.Text.Trim(), out _))
+                {
+                    // A lone decimal point is not a number to judge against min and max.
                     Error_judment();
                 }
                 else

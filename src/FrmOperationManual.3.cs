@@ -107,7 +107,7 @@ namespace ManualSoftwareSystem
                     // The flag is reset before the dialog opens, so only this dialog's outcome can
                     // close the form.
                     FrmOperationManualOperator.ErrorCloseShare = false;
-                    FrmComment cmt = new FrmComment(dataGridView1[7, intRow].Value.ToString(), csvPartFile, intRow);
+                    using FrmComment cmt = new FrmComment(dataGridView1[7, intRow].Value.ToString(), csvPartFile, intRow);
                     cmt.ShowDialog();
 
                     if (FrmOperationManualOperator.ErrorCloseShare)
@@ -148,25 +148,23 @@ namespace ManualSoftwareSystem
 
         public Image byteArrayToImage(byte[] byteArrayIn)
         {
-            using (var ms = new MemoryStream(byteArrayIn))
+            // The stream stays open while the image lives: GDI+ reads it again to turn, draw or
+            // save the image.
+            var ms = new MemoryStream(byteArrayIn);
+            try
             {
-                try
-                {
 
-                    Image img = Image.FromStream(ms);
-                    ms.Close();
-                    ms.Dispose();
+                Image img = Image.FromStream(ms);
 
-                    ExifRotate(img);
+                ExifRotate(img);
 
-                    return img;
-                }
-                catch (Exception)
-                {
-                    ms.Close();
-                    ms.Dispose();
-                    return null;
-                }
+                return img;
+            }
+            catch (Exception)
+            {
+                ms.Close();
+                ms.Dispose();
+                return null;
             }
         }
 
@@ -300,9 +298,9 @@ namespace ManualSoftwareSystem
         {
             var copyValues = new Dictionary<int, Dictionary<Int32, string>>();
 
-            // Lines are split on '\n' only. A trailing newline yields one last line holding a
-            // single empty cell.
-            String[] lines = clipboardValue.Split('\n');
+            // A CR LF line end counts as one line break. A trailing newline yields one last line
+            // holding a single empty cell.
+            String[] lines = clipboardValue.Replace("\r\n", "\n").Split('\n');
 
             for (int i = 0; i <= lines.Length - 1; i++)
             {

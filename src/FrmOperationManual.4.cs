@@ -4,9 +4,8 @@ public partial class FrmOperationManual : FrmOperationManualLayout
 {
     public bool IsNumeric(string input)
     {
-        // Needs at least two digits, so "7" fails while "42" passes; signs and decimal points
-        // never match.
-        return System.Text.RegularExpressions.Regex.IsMatch(input, "^[0-9]\\d+$");
+        // One or more digits, so "7" and "42" pass; signs and decimal points never match.
+        return System.Text.RegularExpressions.Regex.IsMatch(input, "^[0-9]\\d*$");
     }
 
     private bool IsDecimalFormat(string input)

@@ -50,13 +50,14 @@ namespace ManualSoftwareSystem
                     {
                         // In all three layouts, "否" falls in column 10 and the timestamp in column
                         // 11. Each layout fills the gap with a different number of empty fields.
+                        // The operator's comment loses its commas, so it stays one field.
                         strWorkComplete = string.Concat(new string[]
                         {
                             lblTitle.Text,
                             ",",
                             lblMessage.Text,
                             ",",
-                            txtComment.Text,
+                            txtComment.Text.Replace(",", ""),
                             ",,,,,,,",
                             objLanguage.Translate("否"),
                             ",",
@@ -73,7 +74,7 @@ namespace ManualSoftwareSystem
                             ",",
                             lblMessage.Text,
                             ",",
-                            txtComment.Text,
+                            txtComment.Text.Replace(",", ""),
                             ",,",
                             objLanguage.Translate("文字 -強制"),
                             ",",
@@ -96,7 +97,7 @@ namespace ManualSoftwareSystem
                             ",",
                             lblMessage.Text,
                             ",",
-                            txtComment.Text,
+                            txtComment.Text.Replace(",", ""),
                             ",,",
                             objLanguage.Translate("小数点±"),
                             ",",

@@ -21,37 +21,44 @@ namespace ManualSoftwareSystem
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            if (intRowSelect < dataGridView1.Rows.Count)
-            { 
-                // The column is switched before the empty check, so an empty cell still leaves the
-                // next run reading the other column of the pair.
-                if (intColPicSelect == 12)
-                {
-                    intColPicSelect = 13;
-                    if (dataGridView1[intColPicSelect, intRowSelect].Value != null)
+            // The grid and the picture belong to the form's thread, so the toggle runs there.
+            BeginInvoke((MethodInvoker)delegate
+            {
+                if (intRowSelect < dataGridView1.Rows.Count)
+                { 
+                    // The column is switched before the empty check, so an empty cell still leaves the
+                    // next run reading the other column of the pair.
+                    if (intColPicSelect == 12)
                     {
-                        if (dataGridView1[intColPicSelect, intRowSelect].Value != (object)string.Empty)
+                        intColPicSelect = 13;
+                        if (dataGridView1[intColPicSelect, intRowSelect].Value != null)
                         {
-                            byte[] memStream = null;
-                            memStream = Convert.FromBase64String(dataGridView1[intColPicSelect, intRowSelect].Value.ToString());
-                            picMain1_2.Image = byteArrayToImage(memStream);
+                            if (dataGridView1[intColPicSelect, intRowSelect].Value != (object)string.Empty)
+                            {
+                                byte[] memStream = null;
+                                memStream = Convert.FromBase64String(dataGridView1[intColPicSelect, intRowSelect].Value.ToString());
+                                // The picture shown until now is released before the other one replaces it.
+                                picMain1_2.Image?.Dispose();
+                                picMain1_2.Image = byteArrayToImage(memStream);
+                            }
+                        }
+                    }
+                    else if (intColPicSelect == 13)
+                    {
+                        intColPicSelect = 12;
+                        if (dataGridView1[intColPicSelect, intRowSelect].Value != null)
+                        {
+                            if (dataGridView1[intColPicSelect, intRowSelect].Value != (object)string.Empty)
+                            {
+                                byte[] memStream = null;
+                                memStream = Convert.FromBase64String(dataGridView1[intColPicSelect, intRowSelect].Value.ToString());
+                                picMain1_2.Image?.Dispose();
+                                picMain1_2.Image = byteArrayToImage(memStream);
+                            }
                         }
                     }
                 }
-                else if (intColPicSelect == 13)
-                {
-                    intColPicSelect = 12;
-                    if (dataGridView1[intColPicSelect, intRowSelect].Value != null)
-                    {
-                        if (dataGridView1[intColPicSelect, intRowSelect].Value != (object)string.Empty)
-                        {
-                            byte[] memStream = null;
-                            memStream = Convert.FromBase64String(dataGridView1[intColPicSelect, intRowSelect].Value.ToString());
-                            picMain1_2.Image = byteArrayToImage(memStream);
-                        }
-                    }
-                }
-            }
+            });
         }
         private void timer2_Tick(object sender, EventArgs e)
         {
@@ -154,7 +161,7 @@ namespace ManualSoftwareSystem
 
             // Row indexes start at 0, so the first row is labelled "1".
             String Indext = (e.RowIndex+1).ToString();
-            StringFormat centerFormat = new StringFormat()
+            using StringFormat centerFormat = new StringFormat()
             {
                 //Set the alignment to Center
                 Alignment = StringAlignment.Center,

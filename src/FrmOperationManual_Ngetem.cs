@@ -399,8 +399,9 @@ namespace ManualSoftwareSystem
             if (FrmOperationManualOperator.commentTypeShare == string.Empty)
             {
                 // Same twelve-field layout as WriteWorkCompleteBlank, but field 10
-                // holds the result and field 11 holds the current time.
-                strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",,,,,,," + strResult + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
+                // holds the result and field 11 holds the current time. The operator's comment
+                // loses its commas, so it stays one field.
+                strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text.Replace(",", "") + ",,,,,,," + strResult + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
                 lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
             }
             else if (FrmOperationManualOperator.commentTypeShare == "Character input")
@@ -411,14 +412,14 @@ namespace ManualSoftwareSystem
                     bn = "1";
                 }
 
-                strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",," + objLanguage.Translate("文字 -強制") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.WordCountShare + "," + bn + ",," + strResult + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
+                strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text.Replace(",", "") + ",," + objLanguage.Translate("文字 -強制") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.WordCountShare + "," + bn + ",," + strResult + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
 
                 lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
 
             }
             else if (FrmOperationManualOperator.commentTypeShare == "Integer input" || FrmOperationManualOperator.commentTypeShare == "Decimal input")
             {
-                strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text + ",," + objLanguage.Translate("小数点±") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.MinShare + "," + FrmOperationManualOperator.MaxShare + "," + FrmOperationManualOperator.UnitShare + "," + strResult + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
+                strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text.Replace(",", "") + ",," + objLanguage.Translate("小数点±") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.MinShare + "," + FrmOperationManualOperator.MaxShare + "," + FrmOperationManualOperator.UnitShare + "," + strResult + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
 
                 lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
             }

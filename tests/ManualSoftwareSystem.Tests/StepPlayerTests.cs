@@ -44,6 +44,7 @@ public class StepPlayerTests
     {
         string part = Run("part.000", "Inspection Work", f =>
         {
+            UI.Get<TextBox>(f, "txtComment").Text = "Plug, then lock";
             Answer("AB129");
             UI.Click(f, "btnOKNext");   // step 2 asks, the answer moves on to step 3
             UI.Click(f, "btnOKNext");
@@ -102,10 +103,12 @@ public class StepPlayerTests
                 UI.OnShown<FrmOperationInputInformation>(i => UI.Click(i, "btnOK"));
                 UI.Click(c, "btnError");
             });
+            UI.Get<TextBox>(f, "txtComment").Text = "Loose, refit";
             UI.Click(f, "btnStop");
         });
 
         Assert.Equal("否", Fields("part.001.nck", 5)[9]);
+        Assert.Equal("Loose refit", Fields("part.001.nck", 5)[2]);
         Assert.True(File.Exists(Path.Combine("Error", "part.002")));
         Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
     }
@@ -195,5 +198,23 @@ public class StepPlayerTests
         Assert.Equal("", Fields("part.001.nck", 6)[10]);
         Assert.Equal("0,1,0", string.Join(",", File.ReadAllLines("part.000").Select(l => l.Split(',').Last())));
         Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+    }
+
+    [Fact]
+    public void ANumberPastTheIntegerRangeOrALonePointIsAskedForAgain()
+    {
+        UI.Start();
+        foreach (var (condition, value) in new[] { ("Integer input|Count|0|<=|<=|10|pcs|1", "3000000000"), ("Decimal input|Gap|0.1|<=|<=|0.5|mm|1", ".") })
+        {
+            var c = new FrmComment(condition, "part.000", 0);
+            c.Show();
+            UI.Get<ComboBox>(c, "cmbSerialNumber").Text = value;
+            UI.OnMessageBox("Yes");
+            UI.Click(c, "btnOK");
+
+            Assert.True(c.Visible);
+            Assert.False(FrmOperationManualOperator.startClickShare);
+            c.Close();
+        }
     }
 }
