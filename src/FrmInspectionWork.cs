@@ -60,7 +60,8 @@ namespace ManualSoftwareSystem
             }
             btnBackStart.Enabled = false;
             btnBack.Enabled = false;
-            ShowData(0, 0); //最初のデータを表示
+            // No row was kept (none given, or every one marked False): the form opens with no step.
+            if (dataGridView1.Rows.Count > 0) ShowData(0, 0); //最初のデータを表示
             intRowSelect = 0;
             intColPicSelect = 0;
 
@@ -110,6 +111,7 @@ namespace ManualSoftwareSystem
             {
                 if (dataGridView1[2, intRow].Value != (object)string.Empty)
                 {
+                    picMain3.Image?.Dispose();
                     picMain3.Image = null;
                     byte[] data;
 
@@ -129,6 +131,7 @@ namespace ManualSoftwareSystem
             {
                 if (dataGridView1[intColPic, intRow].Value != (object)string.Empty)
                 {
+                    picMain1_2.Image?.Dispose();
                     picMain1_2.Image = null;
                     byte[] data;
 

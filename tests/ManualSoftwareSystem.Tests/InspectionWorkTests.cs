@@ -44,6 +44,16 @@ public class InspectionWorkTests
         Assert.True(select.IsDisposed);
     }
 
+    [Fact]
+    public void StepListOpensWithNoStepsToShow()
+    {
+        UI.Start();
+        var work = new FrmInspectionWork(false, new DataGridView());
+        work.Show();
+        Assert.True(work.Visible);
+        work.Close();
+    }
+
     /// <summary>
     /// Types value into a comment dialog on condition and clicks OK; a refusal is answered with
     /// answer and the dialog closed. Returns whether the value was accepted.
