@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using ManualSoftwareSystem.lib;
 using ManualSoftwareSystem.Operation_Manual;
@@ -135,15 +136,15 @@ namespace ManualSoftwareSystem
 					pathFileName = pathFileName + "_" + DateTime.Now.ToString("yyyyMMddHHmm") + ".000";
 				}
 				string path = pathFileName;
-				// This creates the file and closes the handle at once, so the File.Copy below can
-				// overwrite it.
-				using (File.Create(path))
-				{
-				}
-
-                
                 try
 				{
+					// This creates the file and closes the handle at once, so the File.Copy below can
+					// overwrite it. A ticked field holding a character not allowed in a path (a slash,
+					// a colon) throws here and is shown below.
+					using (File.Create(path))
+					{
+					}
+
 					File.Copy(csvPartFile, path, overwrite: true);
 					
 					var listRows = new List<string>();
@@ -164,9 +165,10 @@ namespace ManualSoftwareSystem
 							if (listRows.Count >= 14 && count == 0)
 							{
 								// Column 12 is replaced by the report output path. Columns 0–11
-								// and 13 are kept, and any column after 13 is dropped. Values are
-								// joined with bare commas and no quoting.
-								getLine = listOfListRows[count][0] + "," + listOfListRows[count][1] + "," + listOfListRows[count][2] + "," + listOfListRows[count][3] + "," + listOfListRows[count][4] + "," + listOfListRows[count][5] + "," + listOfListRows[count][6] + "," + listOfListRows[count][7] + "," + listOfListRows[count][8] + "," + listOfListRows[count][9] + "," + listOfListRows[count][10] + "," + listOfListRows[count][11] + "," + txtExcelOutput.Text + "," + listOfListRows[count][13];
+								// and 13 are kept, and any column after 13 is dropped. A value holding
+								// a comma or a quote is quoted as CsvWriter writes it.
+								listRows[12] = txtExcelOutput.Text;
+								getLine = string.Join(",", listRows.Take(14).Select(v => v.Contains(",") || v.Contains("\"") ? "\"" + v.Replace("\"", "\"\"") + "\"" : v));
 								break;
 							}
 							count++;
@@ -175,7 +177,7 @@ namespace ManualSoftwareSystem
 					// CR and LF are removed so the rebuilt row stays on one line.
 					lineChanger(getLine.Replace("\r", "").Replace("\n", ""), path, 1);
 				}
-				catch (IOException ex)
+				catch (Exception ex) when (ex is IOException || ex is NotSupportedException || ex is ArgumentException)
 				{
 					MessageBox.Show(this, ex.Message, ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return;
