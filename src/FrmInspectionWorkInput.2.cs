@@ -10,6 +10,13 @@ namespace ManualSoftwareSystem
     {
         private void FrmInspectionWorkInput_Load(object sender, EventArgs e)
         {
+            // The constructor warned of a master in the wrong format (empty, or its last row read
+            // short): the form closes instead of opening on it.
+            if (CompleteResult.Count < 1 || CompleteResult[CompleteResult.Count - 1].Count < 14)
+            {
+                Close();
+                return;
+            }
             lblInputInformation.Text = objLanguage.Translate("Input error information");
             lblItWillBe.Text = objLanguage.Translate("It will be the input file name of the product information.");
             lblBlanks.Text = objLanguage.Translate("** Blanks and double quotation marks are not allowed.");

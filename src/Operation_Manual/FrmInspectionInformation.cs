@@ -42,9 +42,12 @@ namespace ManualSoftwareSystem.Operation_Manual
             {
                 // The result path drops the last three characters of pathFile and appends
                 // "001.nck", so "C:\data\Part.csv" becomes "C:\data\Part.001.nck". This assumes a
-                // three-letter extension. Because the field is static, an empty pathFile leaves
-                // the previous instance's path in place, and Load may prefill from it.
+                // three-letter extension. An empty pathFile clears it, so Load prefills nothing.
                 strPathSaveComplete = csvPartFile.Substring(0, csvPartFile.Length - 3) + "001.nck";
+            }
+            else
+            {
+                strPathSaveComplete = string.Empty;
             }
         }
 
