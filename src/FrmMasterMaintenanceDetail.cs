@@ -293,8 +293,12 @@ namespace ManualSoftwareSystem
                             ms.Close();
                             ms.Dispose();
                         }
+                        pb.Dispose();
+                        myThumbnail.Dispose();
+                        myBitmap.Dispose();
 
-                        Bitmap myBitmaporg = new Bitmap(picturePartFile);
+                        // Read from memory, so the cell's picture does not hold the file open.
+                        Bitmap myBitmaporg = new Bitmap(new MemoryStream(File.ReadAllBytes(picturePartFile)));
                         ExifRotate(myBitmaporg);
                         dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = myBitmaporg;
                     }
@@ -353,8 +357,11 @@ namespace ManualSoftwareSystem
                             ms.Close();
                             ms.Dispose();
                         }
+                        pb.Dispose();
+                        myThumbnail.Dispose();
+                        myBitmap.Dispose();
 
-                        Bitmap myBitmaporg = new Bitmap(picturePartFile);
+                        Bitmap myBitmaporg = new Bitmap(new MemoryStream(File.ReadAllBytes(picturePartFile)));
                         ExifRotate(myBitmaporg);
                         dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = myBitmaporg;
 
@@ -734,7 +741,7 @@ namespace ManualSoftwareSystem
             }
             // Deleting in a picture column also clears its base64 column (column + 12), so the
             // next save writes an empty field.
-            if (e.KeyCode == Keys.Delete && ((dataGridView1.CurrentCell.ColumnIndex == 0 || dataGridView1.CurrentCell.ColumnIndex == 1) || dataGridView1.CurrentCell.ColumnIndex == 2))
+            if (e.KeyCode == Keys.Delete && dataGridView1.CurrentCell != null && ((dataGridView1.CurrentCell.ColumnIndex == 0 || dataGridView1.CurrentCell.ColumnIndex == 1) || dataGridView1.CurrentCell.ColumnIndex == 2))
             {
                 dataGridView1.CurrentCell.Value = null;
                 int rowIndexSave = dataGridView1.CurrentCell.RowIndex;

@@ -38,8 +38,8 @@ namespace ManualSoftwareSystem
                 return;
             }
 
-            // Blank checks come first, then double-quote checks. Only the first failing field is
-            // reported, and the form stays open for correction.
+            // Blank checks come first, then double-quote checks, then characters a file name cannot
+            // hold. Only the first failing field is reported, and the form stays open for correction.
             if (txtNameFormat.Text.Trim() == string.Empty)
             {
                 MessageBox.Show(this, objLanguage.Translate("Name(Format) is Blanks"), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -112,6 +112,12 @@ namespace ManualSoftwareSystem
             {
                 MessageBox.Show(this, objLanguage.Translate("Information5 : Double quotes are not allowed."), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
+            // The fields become the file name below; the backslash, which parts this code's paths,
+            // is refused on every system.
+            else if (new[] { txtNameFormat, txtProductNo, txtVersion, txtIndex, txtInformation1, txtInformation2, txtInformation3, txtInformation4, txtInformation5 }.Any(t => t.Text.Contains('\\') || t.Text.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0))
+            {
+                MessageBox.Show(this, objLanguage.Translate("File name : Characters that a file name cannot hold are not allowed."), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
             else
             {
                 // Quotes are already rejected above, so this step only strips spaces, inner ones
@@ -156,17 +162,18 @@ namespace ManualSoftwareSystem
                 // With a serial of at least 5 characters, its last 5 are appended right after the
                 // 12-digit minute stamp, as in _<12 digits>34567. A shorter serial leaves only the
                 // stamp.
+                string stamp = DateTime.Now.ToString("yyyyMMddHHmm");
                 if (CheckSerialUSB.SerialUSB.Length >= 5)
                 {
                     // The .003 name is built from the stem before the .000 suffix is added, so
                     // both files share one stem and differ only by extension.
-                    pathFileName003 = pathFileName + "_" + DateTime.Now.ToString("yyyyMMddHHmm") + CheckSerialUSB.SerialUSB.Substring(CheckSerialUSB.SerialUSB.Length - 5, 5) + ".003";
-                    pathFileName += "_" + DateTime.Now.ToString("yyyyMMddHHmm") + CheckSerialUSB.SerialUSB.Substring(CheckSerialUSB.SerialUSB.Length - 5, 5) + ".000";
+                    pathFileName003 = pathFileName + "_" + stamp + CheckSerialUSB.SerialUSB.Substring(CheckSerialUSB.SerialUSB.Length - 5, 5) + ".003";
+                    pathFileName += "_" + stamp + CheckSerialUSB.SerialUSB.Substring(CheckSerialUSB.SerialUSB.Length - 5, 5) + ".000";
                 }
                 else
                 {
-                    pathFileName003 = pathFileName + "_" + DateTime.Now.ToString("yyyyMMddHHmm") + ".003";
-                    pathFileName += "_" + DateTime.Now.ToString("yyyyMMddHHmm") + ".000";
+                    pathFileName003 = pathFileName + "_" + stamp + ".003";
+                    pathFileName += "_" + stamp + ".000";
                 }
 
                 // If a file of this name already exists, for example after a second save in the
@@ -198,6 +205,7 @@ namespace ManualSoftwareSystem
                 // Hidden, not disposed, before ShowDialog: disposing first breaks the loop under Mono.
                 this.Hide();
                 owner.ShowDialog();
+                owner.Dispose();
                 this.Close();
             }
         }

@@ -4,15 +4,19 @@ using ManualSoftwareSystem.Inspection_Work;
 
 public class MasterMaintenanceTests
 {
-    /// <summary>Once a message box is open, clicks its button captioned button; returns its text.</summary>
-    static List<string> OnMessageBox(string button)
+    /// <summary>Answers the message boxes that open one after another with buttons, in turn; returns their texts.</summary>
+    static List<string> OnMessageBox(params string[] buttons)
     {
         var texts = new List<string>();
-        UI.OnShown<Form>(box =>
+        Action<int> next = null;
+        next = n => UI.OnShown<Form>(box =>
         {
             texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-            box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+            box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == buttons[n]).PerformClick();
+            if (n + 1 < buttons.Length)
+                next(n + 1);
         }, "MessageBoxForm");
+        next(0);
         return texts;
     }
 
@@ -62,6 +66,50 @@ public class MasterMaintenanceTests
             ",,,False,Integer input|Torque|1|<=|None|9|Nm|0,Torque,1,9,Nm,,,,out.xlsx,0",
         }, lines);
         Assert.Equal(lines, File.ReadAllLines("steps.000"));
+    }
+
+    [Fact]
+    public void DetailSkipsAShortHeaderLineAndShowsEachPictureInItsOwnRow()
+    {
+        UI.Start();
+        string picture;
+        using (var bitmap = new Bitmap(2, 2))
+        using (var ms = new MemoryStream())
+        {
+            bitmap.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+            picture = Convert.ToBase64String(ms.ToArray());
+        }
+        File.WriteAllLines("header.003", new[]
+        {
+            "Comment,Title,Message",
+            "c1,T1,M1,False,,,,,," + picture + ",,,out.xlsx,1",
+            "c2,T2,M2,False,,,,,,,,,out.xlsx,0",
+        });
+        var frmDetail = new FrmMasterMaintenanceDetail("header.003", "admin");
+        frmDetail.Show();
+        var grid = UI.Get<DataGridView>(frmDetail, "dataGridView1");
+        var shown = Enumerable.Range(0, grid.Rows.Count).Select(r => $"{grid[3, r].Value} {grid[0, r].Value is Image} {grid[15, r].Value}").ToArray();
+        frmDetail.Close();
+
+        Assert.Equal(new[] { "c1 True out.xlsx", "c2 False out.xlsx" }, shown);
+    }
+
+    [Fact]
+    public void NewWarnsOfACharacterAFileNameCannotHoldAndStaysOpen()
+    {
+        UI.Start();
+        var frmNew = new FrmMasterMaintenanceNew("admin");
+        frmNew.Show();
+        foreach (string box in new[] { "txtNameFormat", "txtVersion", "txtIndex", "txtInformation1", "txtInformation2", "txtInformation3", "txtInformation4", "txtInformation5" })
+            UI.Get<TextBox>(frmNew, box).Text = "x";
+        UI.Get<TextBox>(frmNew, "txtProductNo").Text = "P/1";
+        var texts = OnMessageBox("Yes", "OK");
+        UI.Click(frmNew, "btnSave");
+        bool open = frmNew.Visible;
+        frmNew.Close();
+
+        Assert.Equal(new[] { "Are you sure with this registration information?", "File name : Characters that a file name cannot hold are not allowed." }, texts);
+        Assert.True(open);
     }
 
     [Fact]
