@@ -34,4 +34,28 @@ public class CsvReaderTests
         Assert.Equal(rows[2], read[2]);
         File.Delete(path);
     }
+
+    [Fact]
+    public void WriterQuotesALoneLineBreakWhateverNewLineIsAndWritesANullCellEmpty()
+    {
+        string path = Path.GetTempFileName();
+        using (var writer = new CsvWriter(path, Encoding.UTF8) { NewLine = "\r\n" })
+        {
+            writer.WriteRow(new List<string> { "one\ntwo", null, "three\rfour" });
+            writer.WriteRow(new List<string> { "next" });
+        }
+
+        var read = new List<List<string>>();
+        using (var reader = new CsvReader(path))
+        {
+            List<string> row;
+            while ((row = reader.ReadRow()) != null)
+                read.Add(row);
+        }
+
+        Assert.Equal(2, read.Count);
+        Assert.Equal(new List<string> { "one" + Environment.NewLine + "two", "", "three" + Environment.NewLine + "four" }, read[0]);
+        Assert.Equal(new List<string> { "next" }, read[1]);
+        File.Delete(path);
+    }
 }

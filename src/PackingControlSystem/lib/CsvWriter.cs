@@ -12,6 +12,8 @@ public class CsvWriter: IDisposable
     public CsvWriter(string path) : this(path, Encoding.Default) { }
 
     private StreamWriter stream = null;
+    // The last task started by WriteAsync or WriteRowAsync; the next one waits for it.
+    private Task pending = Task.FromResult(0);
     public CsvWriter(string path, Encoding encoding)
     {
         // FileMode.Create truncates any existing file at this path.
@@ -60,10 +62,11 @@ public class CsvWriter: IDisposable
 
     /// <summary>
     /// The list is read on a background task, so it must stay unchanged until the task completes.
+    /// Calls not awaited write one after another, in the order they were made.
     /// </summary>
     public Task WriteAsync<T>(List<List<T>> data)
     {
-        return Task.Factory.StartNew(() => Write(data));
+        return pending = pending.ContinueWith(_ => Write(data));
     }
 
     public void WriteRow<T>(List<T> row)
@@ -71,9 +74,10 @@ public class CsvWriter: IDisposable
         StringBuilder strb = new StringBuilder();
         foreach (var cell in row)
         {
-            string s = cell.ToString();
-            // Quoting follows the current NewLine value, so set NewLine before writing rows.
-            if (s.Contains(NewLine) || s.Contains(",") || s.Contains("\""))
+            string s = cell?.ToString() ?? string.Empty;
+            // Any line break is quoted, and so is the current NewLine value, so set NewLine before
+            // writing rows.
+            if (s.Contains(NewLine) || s.Contains("\r") || s.Contains("\n") || s.Contains(",") || s.Contains("\""))
             {
                 // Inner quotes are doubled, so a"b is written as "a""b".
                 s = s.Replace("\"", "\"\"");
@@ -95,6 +99,6 @@ public class CsvWriter: IDisposable
 
     public Task WriteRowAsync<T>(List<T> row)
     {
-        return Task.Factory.StartNew(() => WriteRow(row));
+        return pending = pending.ContinueWith(_ => WriteRow(row));
     }
 }
