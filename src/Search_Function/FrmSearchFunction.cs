@@ -231,9 +231,9 @@ namespace ManualSoftwareSystem.Search_Function
         private bool isDriveExists(string driveLetterWithColonAndSlash)
         {
             // DriveInfo.Name has the form "C:\", so callers must pass the letter with colon and
-            // trailing backslash.
+            // trailing backslash. A drive that is not ready (an empty disc drive) counts as absent.
             return DriveInfo.GetDrives().Any(
-                                                  x => x.Name == driveLetterWithColonAndSlash);
+                                                  x => x.Name == driveLetterWithColonAndSlash && x.IsReady);
         }
         #endregion
 
