@@ -62,9 +62,9 @@ namespace ManualSoftwareSystem.Inspection_Result
             // used below stay aligned.
             if (dataGridView1.Rows.Count == 19) // KitLotNumber do not have Colums H and was skip.
             {
-                if (dataGridView1.Columns.Count == 12)
+                if (dataGridView1.Columns.Count == 13)
                 {
-                    // Only the 19-row, 12-column layout is highlighted. AllowUserToAddRows is off,
+                    // Only the 19-row, 13-column layout is highlighted. AllowUserToAddRows is off,
                     // so Rows.Count is the data line count and row 18 is the last line.
                     dataGridView1.Rows[18].Cells[11].Style.BackColor = System.Drawing.Color.Aqua;
                     dataGridView1.Rows[18].Cells[9].Style.BackColor = System.Drawing.Color.Aqua;

@@ -37,6 +37,22 @@ public class ResultsSearchTests
     }
 
     [Fact]
+    public void ResultScreenHighlightsTheLastLineOfA19LineFileOf13Fields()
+    {
+        UI.Start();
+        // Lines 1 and 3 end in an empty 13th field; the rest have 12.
+        var lines = new List<string> { "A,B,C,D,E,F,G,H,I,J,K,L,", "x,1,2,3,4,5,6,7,8,9,10,11", "P,Q,R,S,T,U,V,W,X,Y,Z,AA," };
+        lines.AddRange(Enumerable.Range(3, 16).Select(i => "r" + i + ",a,b,c,d,e,f,g,h,i,j,k"));
+        File.WriteAllLines("K-1.001", lines);
+
+        var frm = new FrmInspectionResult("K-1.001");
+        frm.Show();
+        var last = UI.Get<DataGridView>(frm, "dataGridView1").Rows[18];
+        Assert.Equal(new[] { Color.Aqua, Color.Aqua }, new[] { last.Cells[9].Style.BackColor, last.Cells[11].Style.BackColor });
+        frm.Close();
+    }
+
+    [Fact]
     public void SearchFindsHistoryAndCompletionFilesByASavedKeyword()
     {
         UI.Start();
