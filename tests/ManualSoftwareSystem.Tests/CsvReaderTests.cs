@@ -4,6 +4,18 @@ using PackingControlSystem.lib;
 
 public class CsvReaderTests
 {
+    static List<List<string>> ReadAll(string path)
+    {
+        var read = new List<List<string>>();
+        using (var reader = new CsvReader(path))
+        {
+            List<string> row;
+            while ((row = reader.ReadRow()) != null)
+                read.Add(row);
+        }
+        return read;
+    }
+
     [Fact]
     public void ReadsBackWhatCsvWriterWrites()
     {
@@ -20,13 +32,7 @@ public class CsvReaderTests
         }
         Assert.Equal(0xEF, File.ReadAllBytes(path)[0]);
 
-        var read = new List<List<string>>();
-        using (var reader = new CsvReader(path))
-        {
-            List<string> row;
-            while ((row = reader.ReadRow()) != null)
-                read.Add(row);
-        }
+        var read = ReadAll(path);
 
         Assert.Equal(3, read.Count);
         Assert.Equal(rows[0], read[0]);
@@ -45,13 +51,7 @@ public class CsvReaderTests
             writer.WriteRow(new List<string> { "next" });
         }
 
-        var read = new List<List<string>>();
-        using (var reader = new CsvReader(path))
-        {
-            List<string> row;
-            while ((row = reader.ReadRow()) != null)
-                read.Add(row);
-        }
+        var read = ReadAll(path);
 
         Assert.Equal(2, read.Count);
         Assert.Equal(new List<string> { "one" + Environment.NewLine + "two", "", "three" + Environment.NewLine + "four" }, read[0]);
