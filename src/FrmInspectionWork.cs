@@ -282,9 +282,8 @@ namespace ManualSoftwareSystem
         {
             var copyValues = new Dictionary<int, Dictionary<int, string>>();
 
-            // Only '\n' splits lines, so a '\r' before it stays at the end of the line's last
-            // field. Keys are line positions starting at 0.
-            string[] lines = clipboardValue.Split('\n');
+            // A CR LF line end counts as one line break. Keys are line positions starting at 0.
+            string[] lines = clipboardValue.Replace("\r\n", "\n").Split('\n');
             for (int i = 0; i < lines.Length; i++)
             {
                 //クリップボードの中身をDictionaryに読み込む

@@ -660,14 +660,14 @@ namespace ManualSoftwareSystem
             return dgView[colIndex, rowIndex];
         }
         /// <summary>
-        /// Maps line index to field index to text. The last field of each line keeps any '\r', and
+        /// Maps line index to field index to text. A CR LF line end counts as one line break, and
         /// a trailing newline adds a final line with one empty field.
         /// </summary>
         private Dictionary<int, Dictionary<int, string>> ClipBoardValues(string clipboardValue)
         {
             Dictionary<int, Dictionary<int, string>> copyValues = new Dictionary<int, Dictionary<int, string>>();
 
-            string[] lines = clipboardValue.Split('\n');
+            string[] lines = clipboardValue.Replace("\r\n", "\n").Split('\n');
 
             for (int i = 0; i <= lines.Length - 1; i++)
             {
