@@ -16,10 +16,6 @@ namespace ManualSoftwareSystem
         /// </summary>
         private void FrmOperationManual_Load(object sender, EventArgs e)
         {
-            // Translate label
-            string manual800 = "Comment";
-            string manual801 = "OK" + "\r\n" + "NEXT";
-            string manual802 = "STOP";
             string strJump = string.Empty;
             listS = new List<string>();
             listSBNEF = new List<string>();          
@@ -30,9 +26,9 @@ namespace ManualSoftwareSystem
             FrmOperationManualOperator.startClickShare = false;
             FrmOperationManualOperator.blClickBlack = false;
             // Translate label text language
-            lblComment.Text = $"{objLanguage.Translate(manual800)}";
-            btnOKNext.Text = $"{objLanguage.Translate(manual801)}";
-            btnStop.Text = $"{objLanguage.Translate(manual802)}";
+            lblComment.Text = $"{objLanguage.Translate("Comment")}";
+            btnOKNext.Text = $"{objLanguage.Translate("OK" + "\r\n" + "NEXT")}";
+            btnStop.Text = $"{objLanguage.Translate("STOP")}";
             // Translate form title
             if (type == "Operation Manual")
             {
@@ -105,10 +101,10 @@ namespace ManualSoftwareSystem
                             condition = dataGridView1[7, i].Value.ToString().Replace("\r", "").Replace("\n", "");
                             strTitle = dataGridView1[4, i].Value.ToString().Replace("\r", "").Replace("\n", "");
                             strMessage = dataGridView1[5, i].Value.ToString().Replace("\r", "").Replace("\n", "");
-                            string tmpNS = dataGridView1[3, i].Value.ToString().Replace("\r", "").Replace("\n", "");
+                            string comment = dataGridView1[3, i].Value.ToString().Replace("\r", "").Replace("\n", "");
                             if (condition == string.Empty)
                             {
-                                strWorkComplete = strTitle + "," + strMessage + "," + tmpNS + ",,,,,,,,,";
+                                strWorkComplete = strTitle + "," + strMessage + "," + comment + ",,,,,,,,,";
                                 sw.WriteLine(strWorkComplete);
                             }
                             else
@@ -134,12 +130,12 @@ namespace ManualSoftwareSystem
                                         {
                                             strConfirm = "1";
                                         }
-                                        strWorkComplete = strTitle + "," + strMessage + "," + tmpNS + ",," + $"{objLanguage.Translate("文字 -強制")}" + "," + strTextType + "," + strWordCount + "," + strConfirm + ",,,,,,,";
+                                        strWorkComplete = strTitle + "," + strMessage + "," + comment + ",," + $"{objLanguage.Translate("文字 -強制")}" + "," + strTextType + "," + strWordCount + "," + strConfirm + ",,,,,,,";
                                         sw.WriteLine(strWorkComplete);
                                     }
                                     else if (commentType == "Integer input" || commentType == "Decimal input")
                                     {
-                                        strWorkComplete = strTitle + "," + strMessage + "," + tmpNS + ",," + $"{objLanguage.Translate("小数点±")}" + "," + strTextType + "," + strMin + "," + strMax + "," + strUnit + ",,,,,,";
+                                        strWorkComplete = strTitle + "," + strMessage + "," + comment + ",," + $"{objLanguage.Translate("小数点±")}" + "," + strTextType + "," + strMin + "," + strMax + "," + strUnit + ",,,,,,";
                                         sw.WriteLine(strWorkComplete);
                                     }
                                 }

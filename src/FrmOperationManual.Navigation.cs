@@ -20,7 +20,7 @@ namespace ManualSoftwareSystem
             string strCSV = string.Empty;
             // Keeps the row being left, because intRowSelect is reset to 0 further down and the
             // list insertions below still need the old position.
-            int b = intRowSelect;
+            int rowBefore = intRowSelect;
 
             #region Part情報書込
             if (type == "Inspection Work" && !FrmOperationManualOperator.isViewer)
@@ -73,7 +73,7 @@ namespace ManualSoftwareSystem
             }
             #endregion
 
-            InsertList(b, "", "BB");
+            InsertList(rowBefore, "", "BB");
 
             intRowStart = 1;
             intRowSelect = 0;
@@ -84,7 +84,7 @@ namespace ManualSoftwareSystem
             #region バック後書込み
 
             // Taken after ShowData so the history entry is placed at the row actually shown.
-            int a = intRowSelect;
+            int rowAfter = intRowSelect;
 
 
             // Stopping here leaves both back buttons and the history file untouched.
@@ -112,37 +112,36 @@ namespace ManualSoftwareSystem
 
                         #region 検査履歴書込み見本
                         // Start time in seconds since midnight, e.g. 01:02:03 gives 3723.
-                        int strHHStart = System.Convert.ToInt32(strHHstart) * 60 * 60 + System.Convert.ToInt32(strMMstart) * 60 + System.Convert.ToInt32(strSSstart);
-                        string strHHStart_String = strHHStart.ToString();
+                        int startSeconds = System.Convert.ToInt32(strHHstart) * 60 * 60 + System.Convert.ToInt32(strMMstart) * 60 + System.Convert.ToInt32(strSSstart);
+                        string strStart = startSeconds.ToString();
                         #region リスト設定
                         // The start seconds go in at the shown row, tagged "F".
-                        InsertList(a, strHHStart_String, "F");
+                        InsertList(rowAfter, strStart, "F");
                         #endregion
 
                         // Elapsed seconds are the end time minus the continue time. For example,
                         // an end of 10:15:30 (36930) and a continue of 10:00:00 (36000) give 930.
-                        int strHHEnd = System.Convert.ToInt32(strHH) * 60 * 60 + System.Convert.ToInt32(strMM) * 60 + System.Convert.ToInt32(strSS);
-                        int strHHAandC = strHHEnd;
-                        strHHAandC -= System.Convert.ToInt32(strHHContinue) * 60 * 60 + System.Convert.ToInt32(strMMContinue) * 60 + System.Convert.ToInt32(strSSContinue);
-                        string strHHAandC_String = strHHAandC.ToString();
+                        int elapsedSeconds = System.Convert.ToInt32(strHH) * 60 * 60 + System.Convert.ToInt32(strMM) * 60 + System.Convert.ToInt32(strSS);
+                        elapsedSeconds -= System.Convert.ToInt32(strHHContinue) * 60 * 60 + System.Convert.ToInt32(strMMContinue) * 60 + System.Convert.ToInt32(strSSContinue);
+                        string strElapsed = elapsedSeconds.ToString();
 
                         if (type == "Operation Manual")
                         {
                             // The operation manual line leaves empty the three fields that
                             // inspection lines fill with the label, user and remarks, so both
                             // kinds keep the same columns.
-                            strWorkHistory = strWorkHistory + "," + (intRowSelect + 1).ToString() + ",,,," + strStartDate + "," + strStartTime + "," + System.DateTime.Now.ToString("yyyy/M/dd") + "," + System.DateTime.Now.ToString("HH:mm:ss") + "," + strHHAandC_String;
+                            strWorkHistory = strWorkHistory + "," + (intRowSelect + 1).ToString() + ",,,," + strStartDate + "," + strStartTime + "," + System.DateTime.Now.ToString("yyyy/M/dd") + "," + System.DateTime.Now.ToString("HH:mm:ss") + "," + strElapsed;
                         }
                         else
                         {
-                            strWorkHistory = strWorkHistory + "," + (intRowSelect + 1).ToString() + "," + objLanguage.Translate("1/1目の検査") + "," + loginUser + "," + FrmOperationManualOperator.RemarksShare + "," + strStartDate + "," + strStartTime + "," + System.DateTime.Now.ToString("yyyy/M/dd") + "," + System.DateTime.Now.ToString("HH:mm:ss") + "," + strHHAandC_String;
+                            strWorkHistory = strWorkHistory + "," + (intRowSelect + 1).ToString() + "," + objLanguage.Translate("1/1目の検査") + "," + loginUser + "," + FrmOperationManualOperator.RemarksShare + "," + strStartDate + "," + strStartTime + "," + System.DateTime.Now.ToString("yyyy/M/dd") + "," + System.DateTime.Now.ToString("HH:mm:ss") + "," + strElapsed;
                         }
 
                         #region リスト値設定後全加算して差異抽出
                         SumAll();
                         // The difference between the elapsed seconds and the list total from
                         // SumAll is stored at index rowCount.
-                        intDiffAll = strHHAandC - intAll;
+                        intDiffAll = elapsedSeconds - intAll;
                         strDiffAll = intDiffAll.ToString();
 
                         // Pads the list with blanks up to rowCount and puts the difference at
@@ -162,32 +161,31 @@ namespace ManualSoftwareSystem
                             }
                         }
 
-                        int intCount = 0;
+                        int index = 0;
                         // Each entry adds two fields, the value and the tag at the same index.
                         // This depends on listSBNEF being at least as long as listS, which holds
                         // here because every insertion adds to both lists together.
-                        foreach (string li in listS)
+                        foreach (string value in listS)
                         {
-                            if (li != null)
+                            if (value != null)
                             {
-                                strWorkHistory = strWorkHistory + "," + li.ToString() + "," + listSBNEF[intCount].ToString();
+                                strWorkHistory = strWorkHistory + "," + value.ToString() + "," + listSBNEF[index].ToString();
                             }
-                            else if (li == null)
+                            else if (value == null)
                             {
                                 strWorkHistory = strWorkHistory + "," + string.Empty + "," + string.Empty;
                             }
-                            intCount++;
+                            index++;
                         }
                         #endregion
 
                         if (!FrmOperationManualOperator.isViewer)
                         {
-                            Encoding enc2 = Encoding.UTF8;
                             //指定したファイルを開く。ファイルが無い場合は作る。
-                            System.IO.StreamWriter writer2 = new System.IO.StreamWriter(strPathSave, true, enc2);
+                            System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(strPathSave, true, Encoding.UTF8);
 
-                            writer2.WriteLine(strWorkHistory);   // ファイルに１行書き込む。
-                            writer2.Close();        // ファイルを閉じる。
+                            streamWriter.WriteLine(strWorkHistory);   // ファイルに１行書き込む。
+                            streamWriter.Close();        // ファイルを閉じる。
                         }
                         #endregion
                     }
@@ -213,7 +211,7 @@ namespace ManualSoftwareSystem
         /// </summary>
         private void btnOKNext_Click(object sender, EventArgs e)
         {
-            int b = intRowSelect;
+            int rowBefore = intRowSelect;
 
             if (!FrmOperationManualOperator.isViewer)
             {
@@ -223,7 +221,7 @@ namespace ManualSoftwareSystem
                     // for again, not recorded.
                     if (FrmOperationManualOperator.commentTypeShare != string.Empty && !FrmOperationManualOperator.startClickShare)
                     {
-                        ShowStep(b, sender, e);
+                        ShowStep(rowBefore, sender, e);
                         return;
                     }
                     // A step with an input records the value its input dialog accepted.
@@ -233,15 +231,15 @@ namespace ManualSoftwareSystem
                         strResult = objLanguage.Translate("合");
                     }
                     WriteWorkComplete(strResult);
-                    WritePartRow(b, "0");
-                    if (b + 1 < dataGridView1.Rows.Count)
+                    WritePartRow(rowBefore, "0");
+                    if (rowBefore + 1 < dataGridView1.Rows.Count)
                     {
-                        WritePartRow(b + 1, "1");
+                        WritePartRow(rowBefore + 1, "1");
                     }
                 }
 
                 // The step's seconds on the S clock, which starts again for the next step.
-                InsertList(b, (intHHstart * 60 * 60 + intMMstart * 60 + intSSstart).ToString(), "N");
+                InsertList(rowBefore, (intHHstart * 60 * 60 + intMMstart * 60 + intSSstart).ToString(), "N");
                 intHHstart = 0;
                 intMMstart = 0;
                 intSSstart = 0;
@@ -250,7 +248,7 @@ namespace ManualSoftwareSystem
                 strSSstart = "00";
                 intRowStart = 1;
 
-                if (b + 1 == dataGridView1.Rows.Count)
+                if (rowBefore + 1 == dataGridView1.Rows.Count)
                 {
                     EndWork();
                     if (type == "Inspection Work")
@@ -261,12 +259,12 @@ namespace ManualSoftwareSystem
                 }
             }
             // The viewer only moves between steps and stays on the last one.
-            else if (b + 1 == dataGridView1.Rows.Count)
+            else if (rowBefore + 1 == dataGridView1.Rows.Count)
             {
                 return;
             }
 
-            ShowStep(b + 1, sender, e);
+            ShowStep(rowBefore + 1, sender, e);
         }
 
         /// <summary>
@@ -274,18 +272,18 @@ namespace ManualSoftwareSystem
         /// </summary>
         private void btnBack_Click(object sender, EventArgs e)
         {
-            int b = intRowSelect;
+            int rowBefore = intRowSelect;
 
             if (type == "Inspection Work" && !FrmOperationManualOperator.isViewer)
             {
-                WritePartRow(b, "0");
-                WritePartRow(b - 1, "1");
-                WriteWorkCompleteBlank(b);
+                WritePartRow(rowBefore, "0");
+                WritePartRow(rowBefore - 1, "1");
+                WriteWorkCompleteBlank(rowBefore);
             }
-            InsertList(b, "", "B");
+            InsertList(rowBefore, "", "B");
 
             intRowStart = 1;
-            ShowStep(b - 1, sender, e);
+            ShowStep(rowBefore - 1, sender, e);
         }
 
         /// <summary>
@@ -372,13 +370,13 @@ namespace ManualSoftwareSystem
             }
             else if (commentType == "Character input")
             {
-                string bms = string.Empty;
+                string strConfirm = string.Empty;
                 // A text type ending in "]" puts "1" in field 8.
                 if (strTextType.Substring(strTextType.Length - 1, 1) == "]")
                 {
-                    bms = "1";
+                    strConfirm = "1";
                 }
-                strWorkComplete = strTitle + "," + strMessage + "," + strComment + ",," + objLanguage.Translate("文字 -強制") + "," + strTextType + "," + strWordCount + "," + bms + ",,,,";
+                strWorkComplete = strTitle + "," + strMessage + "," + strComment + ",," + objLanguage.Translate("文字 -強制") + "," + strTextType + "," + strWordCount + "," + strConfirm + ",,,,";
                 lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, i + 5);
 
             }
@@ -406,13 +404,13 @@ namespace ManualSoftwareSystem
             }
             else if (FrmOperationManualOperator.commentTypeShare == "Character input")
             {
-                string bn = string.Empty;
+                string strConfirm = string.Empty;
                 if (FrmOperationManualOperator.TextTypeShare.Substring(FrmOperationManualOperator.TextTypeShare.Length - 1, 1) == "]")
                 {
-                    bn = "1";
+                    strConfirm = "1";
                 }
 
-                strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text.Replace(",", "") + ",," + objLanguage.Translate("文字 -強制") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.WordCountShare + "," + bn + ",," + strResult + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
+                strWorkComplete = lblTitle.Text + "," + lblMessage.Text + "," + txtComment.Text.Replace(",", "") + ",," + objLanguage.Translate("文字 -強制") + "," + FrmOperationManualOperator.TextTypeShare + "," + FrmOperationManualOperator.WordCountShare + "," + strConfirm + ",," + strResult + "," + System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + ",";
 
                 lineChanger(strWorkComplete.Replace("\r", "").Replace("\n", ""), strPathSaveComplete, intRowSelect + 5);
 

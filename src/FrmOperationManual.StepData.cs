@@ -209,22 +209,22 @@ namespace ManualSoftwareSystem
             Dictionary<int, Dictionary<Int32, string>> ClipBoardValue = ClipBoardValues(Clipboard.GetText());
             dataGridView1.Rows.Clear();
 
-            bool ei = false;
+            bool skip = false;
             int rowc = 0;
             foreach (int r in ClipBoardValue.Keys)
             {
-                ei = false;
+                skip = false;
                 // Rows listed in rowsNo, those marked "False" in ViewClipboardValue, are not
                 // pasted.
                 foreach (var line in rowsNo)
                 {
                     if (r == line)
                     {
-                        ei = true;
+                        skip = true;
                         break;
                     }
                 }
-                if (ei) continue;
+                if (skip) continue;
 
                 dataGridView1.Rows.Add();
                 // Clipboard cells 0 to 3 are skipped, so cell 4 goes to grid column 3 and cell 5

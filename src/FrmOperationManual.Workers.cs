@@ -35,11 +35,10 @@ namespace ManualSoftwareSystem
                         {
                             if (dataGridView1[intColPicSelect, intRowSelect].Value != (object)string.Empty)
                             {
-                                byte[] memStream = null;
-                                memStream = Convert.FromBase64String(dataGridView1[intColPicSelect, intRowSelect].Value.ToString());
+                                byte[] fileBytes = Convert.FromBase64String(dataGridView1[intColPicSelect, intRowSelect].Value.ToString());
                                 // The picture shown until now is released before the other one replaces it.
                                 picMain1_2.Image?.Dispose();
-                                picMain1_2.Image = byteArrayToImage(memStream);
+                                picMain1_2.Image = byteArrayToImage(fileBytes);
                             }
                         }
                     }
@@ -50,10 +49,9 @@ namespace ManualSoftwareSystem
                         {
                             if (dataGridView1[intColPicSelect, intRowSelect].Value != (object)string.Empty)
                             {
-                                byte[] memStream = null;
-                                memStream = Convert.FromBase64String(dataGridView1[intColPicSelect, intRowSelect].Value.ToString());
+                                byte[] fileBytes = Convert.FromBase64String(dataGridView1[intColPicSelect, intRowSelect].Value.ToString());
                                 picMain1_2.Image?.Dispose();
-                                picMain1_2.Image = byteArrayToImage(memStream);
+                                picMain1_2.Image = byteArrayToImage(fileBytes);
                             }
                         }
                     }
