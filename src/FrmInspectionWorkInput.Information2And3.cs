@@ -30,21 +30,21 @@ namespace ManualSoftwareSystem
                 if (index == -1)
                 {
                     cmbInformation2.Items.Add(cmbInformation2.Text.Trim().Replace(",", ""));
-                    string PartData = string.Empty;
+                    string InformationToSave = string.Empty;
                     // The first item goes in without a separator, so items "A", "B", "C" give
                     // "A,B,C".
                     for (int i = 0; i < cmbInformation2.Items.Count; i++)
                     {
                         if (i == 0)
                         {
-                            PartData = cmbInformation2.Items[i].ToString();
+                            InformationToSave = cmbInformation2.Items[i].ToString();
                         }
                         else
                         {
-                            PartData = PartData + "," + cmbInformation2.Items[i].ToString();
+                            InformationToSave = InformationToSave + "," + cmbInformation2.Items[i].ToString();
                         }
                     }
-                    lineChanger(PartData, csvPartFileInspectionInputInformation, 4);
+                    lineChanger(InformationToSave, csvPartFileInspectionInputInformation, 4);
                 }
             }
         }
@@ -74,20 +74,20 @@ namespace ManualSoftwareSystem
                         cmbInformation2.Text = String.Empty;
                     }
 
-                    string PartData = string.Empty;
+                    string InformationToSave = string.Empty;
                     for (int i = 0; i < cmbInformation2.Items.Count; i++)
                     {
                         if (i == 0)
                         {
-                            PartData = cmbInformation2.Items[i].ToString();
+                            InformationToSave = cmbInformation2.Items[i].ToString();
                         }
                         else
                         {
-                            PartData = PartData + "," + cmbInformation2.Items[i].ToString();
+                            InformationToSave = InformationToSave + "," + cmbInformation2.Items[i].ToString();
                         }
                     }
 
-                    lineChanger(PartData, csvPartFileInspectionInputInformation, 4);
+                    lineChanger(InformationToSave, csvPartFileInspectionInputInformation, 4);
                 }
             }
         }
@@ -107,10 +107,10 @@ namespace ManualSoftwareSystem
             List<String> itemList = new List<String>();
             for (int i = 0; i < cmbInformation2.Items.Count; i++)
                 itemList.Add(cmbInformation2.Items[i].ToString());
-            List<String> lst = itemList.OrderByDescending(ActionContent => ActionContent).ToList();
+            List<String> lst = itemList.OrderByDescending(o => o).ToList();
             cmbInformation2.Items.Clear();
-            foreach (var supplier in lst)
-                cmbInformation2.Items.Add(supplier);
+            foreach (var item in lst)
+                cmbInformation2.Items.Add(item);
         }
         #endregion
 
@@ -132,19 +132,19 @@ namespace ManualSoftwareSystem
                 if (index == -1)
                 {
                     cmbInformation3.Items.Add(cmbInformation3.Text.Trim().Replace(",", ""));
-                    string PartData = string.Empty;
+                    string InformationToSave = string.Empty;
                     for (int i = 0; i < cmbInformation3.Items.Count; i++)
                     {
                         if (i == 0)
                         {
-                            PartData = cmbInformation3.Items[i].ToString();
+                            InformationToSave = cmbInformation3.Items[i].ToString();
                         }
                         else
                         {
-                            PartData = PartData + "," + cmbInformation3.Items[i].ToString();
+                            InformationToSave = InformationToSave + "," + cmbInformation3.Items[i].ToString();
                         }
                     }
-                    lineChanger(PartData, csvPartFileInspectionInputInformation, 5);
+                    lineChanger(InformationToSave, csvPartFileInspectionInputInformation, 5);
                 }
             }
         }

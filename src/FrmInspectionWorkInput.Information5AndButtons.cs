@@ -21,10 +21,10 @@ namespace ManualSoftwareSystem
 			}
 			else
 			{
-				var x = cmbInformation5.FindStringExact(cmbInformation5.Text.Trim().Replace(",", ""));
+				var index = cmbInformation5.FindStringExact(cmbInformation5.Text.Trim().Replace(",", ""));
 				// FindStringExact ignores case, so "abc" is not added when "ABC" exists, and the
 				// file is not rewritten.
-				if (x == -1)
+				if (index == -1)
 				{
 					cmbInformation5.Items.Add(cmbInformation5.Text.Trim().Replace(",", ""));
 					var allData = string.Empty;
@@ -56,10 +56,10 @@ namespace ManualSoftwareSystem
 			}
 			else
 			{
-				var x = cmbInformation5.FindStringExact(cmbInformation5.Text.Trim());
-				if (x > -1)
+				var index = cmbInformation5.FindStringExact(cmbInformation5.Text.Trim());
+				if (index > -1)
 				{
-					cmbInformation5.Items.RemoveAt(x);
+					cmbInformation5.Items.RemoveAt(index);
 					// Removing the last item also clears the text, and an empty line is saved.
 					if (cmbInformation5.Items.Count == 0)
 					{
@@ -102,10 +102,10 @@ namespace ManualSoftwareSystem
 				items.Add(cmbInformation5.Items[n].ToString());
 			}
 
-			var results = items.OrderByDescending(ActionContent => ActionContent).ToList();
+			var results = items.OrderByDescending(o => o).ToList();
 			cmbInformation5.Items.Clear();
-			foreach (var i in results)
-				cmbInformation5.Items.Add(i);
+			foreach (var item in results)
+				cmbInformation5.Items.Add(item);
 		}
 
 		private void btnCancel_Click(object sender, EventArgs e)

@@ -70,20 +70,20 @@ namespace ManualSoftwareSystem
             cmbProductNo.Sorted = false;
 
             // 逆順
-            List<string> changeAtoZComboSave = new List<string>();
+            List<string> itemList = new List<string>();
             for(int i = 0; i < cmbProductNo.Items.Count; i++) {
-                changeAtoZComboSave.Add(cmbProductNo.Items[i].ToString());
+                itemList.Add(cmbProductNo.Items[i].ToString());
             }
             // Sorted is switched off first because a sorted ComboBox would put the re-added items
             // back in ascending order. The new order is only on screen until the next add or
             // delete saves the list.
-            List<string> ListChangeAtoZSave = changeAtoZComboSave
-                .OrderByDescending(ActionContent => ActionContent)
+            List<string> sortedList = itemList
+                .OrderByDescending(o => o)
                 .ToList();
             //既存のコンボボックスの値をクリア
             cmbProductNo.Items.Clear();
             //整形後リストの値をコンボボックスに追加
-            foreach(var DataAccess in ListChangeAtoZSave) cmbProductNo.Items.Add(DataAccess);
+            foreach(var item in sortedList) cmbProductNo.Items.Add(item);
         }
         /// <summary>
         /// 検査内容２の項目を入力したらリストに表示する
@@ -106,21 +106,21 @@ namespace ManualSoftwareSystem
                     cmbInformation1.Items.Add(cmbInformation1.Text.Trim().Replace(",", ""));
                     // Entries are added only when no exact match exists. FindStringExact ignores
                     // case, so "abc" is not added when "ABC" is already listed.
-                    string TitleName = string.Empty;
+                    string InformationToSave = string.Empty;
                     // Joins the items in their current display order, e.g. "A", "B", "C" gives
                     // "A,B,C". This line is saved at position 3; the product number list uses 2.
                     for(int i = 0; i < cmbInformation1.Items.Count; i++) {
                         // 最初の要素は,必要なし
                         if(i == 0) {
-                            TitleName = cmbInformation1.Items[i].ToString();
+                            InformationToSave = cmbInformation1.Items[i].ToString();
                         }
                         // ２つ目以降の要素に,を入れる
                         else {
-                            TitleName = TitleName + "," + cmbInformation1.Items[i].ToString();
+                            InformationToSave = InformationToSave + "," + cmbInformation1.Items[i].ToString();
                         }
                     }
                     // コンボボックス要素をcsvファイルに出力
-                    lineChanger(TitleName, csvPartFileInspectionInputInformation, 3);
+                    lineChanger(InformationToSave, csvPartFileInspectionInputInformation, 3);
                 }
             }
         }
@@ -183,17 +183,17 @@ namespace ManualSoftwareSystem
             cmbInformation1.Sorted = false;
 
             // 逆順
-            List<string> changeAtoZComboSave = new List<string>();
+            List<string> itemList = new List<string>();
             for(int i = 0; i < cmbInformation1.Items.Count; i++) {
-                changeAtoZComboSave.Add(cmbInformation1.Items[i].ToString());
+                itemList.Add(cmbInformation1.Items[i].ToString());
             }
-            List<string> ListChangeAtoZSave = changeAtoZComboSave
-                .OrderByDescending(ActionContent => ActionContent)
+            List<string> sortedList = itemList
+                .OrderByDescending(o => o)
                 .ToList();
             //既存のコンボボックスの値をクリア
             cmbInformation1.Items.Clear();
             //整形後リストの値をコンボボックスに追加
-            foreach(var DataAccess in ListChangeAtoZSave) cmbInformation1.Items.Add(DataAccess);
+            foreach(var item in sortedList) cmbInformation1.Items.Add(item);
 
         }
         #endregion

@@ -15,7 +15,7 @@ namespace ManualSoftwareSystem
 		{
 			// Yes falls through to the checks below. No returns and leaves the form open for
 			// editing. Cancel closes the form without saving.
-			DialogResult result = MessageBox.Show(((dynamic)objLanguage).Translate("Are you sure with this registration information?"), ((dynamic)objLanguage).Translate("Confirmation"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+			DialogResult result = MessageBox.Show(objLanguage.Translate("Are you sure with this registration information?"), objLanguage.Translate("Confirmation"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 			if (result == System.Windows.Forms.DialogResult.Yes)
 			{
 			}
@@ -31,61 +31,61 @@ namespace ManualSoftwareSystem
 
 			// The output path is always required. The other fields are checked only when ticked.
 			// Only the first failing check is shown, and blanks are tested before double quotes.
-			if (txtExcelOutput.Text.Trim() == string.Empty) { MessageBox.Show(this, ((dynamic)objLanguage).Translate("Excel output path is Blanks"), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning); } else if (cmbSerial.Text.Trim() == string.Empty && cbxSerial.Checked)
+			if (txtExcelOutput.Text.Trim() == string.Empty) { MessageBox.Show(this, objLanguage.Translate("Excel output path is Blanks"), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning); } else if (cmbSerial.Text.Trim() == string.Empty && cbxSerial.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Serial NO is Blanks"), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Serial NO is Blanks"), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbProductNo.Text.Trim() == string.Empty && cbxProductNo.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Product is Blanks"), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Product is Blanks"), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbInformation1.Text.Trim() == string.Empty && cbxInformation1.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Information1 is Blanks"), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Information1 is Blanks"), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbInformation2.Text.Trim() == string.Empty && cbxInformation2.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Information2 is Blanks"), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Information2 is Blanks"), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbInformation3.Text.Trim() == string.Empty && cbxInformation3.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Information3 is Blanks"), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Information3 is Blanks"), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbInformation4.Text.Trim() == string.Empty && cbxInformation4.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Information4 is Blanks"), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Information4 is Blanks"), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbInformation5.Text.Trim() == string.Empty && cbxInformation5.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Information5 is Blanks"), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Information5 is Blanks"), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbSerial.Text.Contains(@"""") && cbxSerial.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Serial NO : Double quotes are not allowed."), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Serial NO : Double quotes are not allowed."), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbProductNo.Text.Contains(@"""") && cbxProductNo.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Product : Double quotes are not allowed."), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Product : Double quotes are not allowed."), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbInformation1.Text.Contains(@"""") && cbxInformation1.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Information1 : Double quotes are not allowed."), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Information1 : Double quotes are not allowed."), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbInformation2.Text.Contains(@"""") && cbxInformation2.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Information2 : Double quotes are not allowed."), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Information2 : Double quotes are not allowed."), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbInformation3.Text.Contains(@"""") && cbxInformation3.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Information3 : Double quotes are not allowed."), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Information3 : Double quotes are not allowed."), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbInformation4.Text.Contains(@"""") && cbxInformation4.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Information4 : Double quotes are not allowed."), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Information4 : Double quotes are not allowed."), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else if (cmbInformation5.Text.Contains(@"""") && cbxInformation5.Checked)
 			{
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Information5 : Double quotes are not allowed."), ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(this, objLanguage.Translate("Information5 : Double quotes are not allowed."), objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			else
 			{
@@ -179,10 +179,10 @@ namespace ManualSoftwareSystem
 				}
 				catch (Exception ex) when (ex is IOException || ex is NotSupportedException || ex is ArgumentException)
 				{
-					MessageBox.Show(this, ex.Message, ((dynamic)objLanguage).Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					MessageBox.Show(this, ex.Message, objLanguage.Translate("Warning"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return;
 				}
-				MessageBox.Show(this, ((dynamic)objLanguage).Translate("Registration is Complete"), ((dynamic)objLanguage).Translate("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBox.Show(this, objLanguage.Translate("Registration is Complete"), objLanguage.Translate("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				FrmOperationManualOperator frmOperationManualOperator = new FrmOperationManualOperator(path, "Inspection Work");
 				// Hidden, not disposed, before ShowDialog, so it does not stay open underneath and
 				// the next form's modal loop survives under Mono.

@@ -27,8 +27,8 @@ namespace ManualSoftwareSystem
             {
                 // FindStringExact is not case-sensitive, so an existing entry differing only in
                 // case is not added again and the file is left unchanged.
-                var test = cmbSerial.FindStringExact(cmbSerial.Text.Trim().Replace(",", ""));
-                if (test == -1)
+                var index = cmbSerial.FindStringExact(cmbSerial.Text.Trim().Replace(",", ""));
+                if (index == -1)
                 {
 
                     cmbSerial.Items.Add(cmbSerial.Text.Trim().Replace(",", ""));
@@ -70,11 +70,11 @@ namespace ManualSoftwareSystem
             }
             else
             {
-                var test = cmbSerial.FindStringExact(cmbSerial.Text.Trim());
-                if (test > -1)
+                var index = cmbSerial.FindStringExact(cmbSerial.Text.Trim());
+                if (index > -1)
                 {
 
-                    cmbSerial.Items.RemoveAt(test);
+                    cmbSerial.Items.RemoveAt(index);
                     if (cmbSerial.Items.Count == 0)
                     {
                         cmbSerial.Items.Clear();
@@ -114,7 +114,7 @@ namespace ManualSoftwareSystem
                 itemlist.Add(cmbSerial.Items[i].ToString());
             }
 
-            var shortedlist = itemlist.OrderByDescending((string DetailedComment) => DetailedComment).ToList();
+            var shortedlist = itemlist.OrderByDescending((string o) => o).ToList();
             cmbSerial.Items.Clear();
             foreach (string item in shortedlist)
                 cmbSerial.Items.Add(item);
@@ -132,8 +132,8 @@ namespace ManualSoftwareSystem
             }
             else
             {
-                var test = cmbProductNo.FindStringExact(cmbProductNo.Text.Trim().Replace(",", ""));
-                if (test == -1)
+                var index = cmbProductNo.FindStringExact(cmbProductNo.Text.Trim().Replace(",", ""));
+                if (index == -1)
                 {
 
                     cmbProductNo.Items.Add(cmbProductNo.Text.Trim().Replace(",", ""));

@@ -25,45 +25,45 @@ namespace ManualSoftwareSystem
         }
         private void cmbSerial_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Character code 44 is a comma. Marking it handled stops it from reaching the combo
-            // box. The same rule repeats for each field below.
-            if (e.KeyChar == (char)44)
+            // A comma marked handled does not reach the combo box. The same rule repeats for each
+            // field below.
+            if (e.KeyChar == ',')
             { e.Handled = true; }
         }
 
         private void cmbProductNo_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)44)
+            if (e.KeyChar == ',')
             { e.Handled = true; }
         }
 
         private void cmbInformation1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)44)
+            if (e.KeyChar == ',')
             { e.Handled = true; }
         }
 
         private void cmbInformation2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)44)
+            if (e.KeyChar == ',')
             { e.Handled = true; }
         }
 
         private void cmbInformation3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)44)
+            if (e.KeyChar == ',')
             { e.Handled = true; }
         }
 
         private void cmbInformation4_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)44)
+            if (e.KeyChar == ',')
             { e.Handled = true; }
         }
 
         private void cmbInformation5_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)44)
+            if (e.KeyChar == ',')
             { e.Handled = true; }
         }
 
