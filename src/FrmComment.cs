@@ -476,15 +476,15 @@ namespace ManualSoftwareSystem
             // Items.Add would put them back in ascending order and undo the descending sort.
             cmbSerialNumber.Sorted = false;
 
-            List<string> x = new List<string>();
+            List<string> itemList = new List<string>();
 
             for (int i = 0; i < cmbSerialNumber.Items.Count; i++)
 			{
-                x.Add(cmbSerialNumber.Items[i].ToString());
+                itemList.Add(cmbSerialNumber.Items[i].ToString());
             }
 
             // The descending order uses the default string comparison.
-            List<string> result = x.OrderByDescending(DetailedComment => DetailedComment).ToList();
+            List<string> result = itemList.OrderByDescending(o => o).ToList();
 
             cmbSerialNumber.Items.Clear();
 
@@ -977,9 +977,9 @@ namespace ManualSoftwareSystem
             }
             else if (commentType == "Integer input")
             {
-                // Character 8 is backspace, the only control key let through here. Other control
+                // Backspace is the only control key let through here. Other control
                 // keys, '-', and '.' are refused, so only non-negative whole numbers can be typed.
-                if (e.KeyChar == 8)
+                if (e.KeyChar == '\b')
                 {
                     e.Handled = false;
                 }

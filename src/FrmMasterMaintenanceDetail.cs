@@ -59,31 +59,17 @@ namespace ManualSoftwareSystem
         {
 
             #region taranslate
-            //Get text
-            string translateItem00 = "Master Maintenance";
-            string translateItem01 = "Auto adjustment";
-            string translateItem02 = "Add line";
-            string translateItem03 = "Del line";
-            string translateItem04 = "Copy line";
-            string translateItem05 = "Cut line";
-            string translateItem06 = "Paste line";
-            string translateItem07 = "Preview";
-            string translateItem08 = "Save as";
-            string translateItem09 = "Save";
-            string translateItem10 = "Cancel";
-
-             //Binngding text
-             lblMasterMaintenance.Text = objLanguage.Translate(translateItem00);
-            btnAutoAdjustment.Text = objLanguage.Translate(translateItem01);
-            btnAddLine.Text = objLanguage.Translate(translateItem02);
-            btnDelLine.Text = objLanguage.Translate(translateItem03);
-            btnCopyLine.Text = objLanguage.Translate(translateItem04);
-            btnCutLine.Text = objLanguage.Translate(translateItem05);
-            btnPasteLine.Text = objLanguage.Translate(translateItem06);
-            btnViewer.Text = objLanguage.Translate(translateItem07);
-            btnSaveAs.Text = objLanguage.Translate(translateItem08);
-            btnSave.Text = objLanguage.Translate(translateItem09);
-            btnCancel.Text = objLanguage.Translate(translateItem10);
+             lblMasterMaintenance.Text = objLanguage.Translate("Master Maintenance");
+            btnAutoAdjustment.Text = objLanguage.Translate("Auto adjustment");
+            btnAddLine.Text = objLanguage.Translate("Add line");
+            btnDelLine.Text = objLanguage.Translate("Del line");
+            btnCopyLine.Text = objLanguage.Translate("Copy line");
+            btnCutLine.Text = objLanguage.Translate("Cut line");
+            btnPasteLine.Text = objLanguage.Translate("Paste line");
+            btnViewer.Text = objLanguage.Translate("Preview");
+            btnSaveAs.Text = objLanguage.Translate("Save as");
+            btnSave.Text = objLanguage.Translate("Save");
+            btnCancel.Text = objLanguage.Translate("Cancel");
 
             dataGridView1.Columns[0].HeaderText = objLanguage.Translate("PIC Main1");
             dataGridView1.Columns[1].HeaderText = objLanguage.Translate("PIC Main2");
@@ -156,10 +142,10 @@ namespace ManualSoftwareSystem
                             if (dataGridView1[14, i].Value != string.Empty)
                             {
                                 dataGridView1[2, i].Value = null;
-                                byte[] imageType2 = Convert.FromBase64String(dataGridView1[14, i].Value.ToString());
-                                Image x3 = byteArrayToImage(imageType2);
-                                ExifRotate(x3);
-                                dataGridView1[2, i].Value = (Image)x3;
+                                byte[] imageBytes = Convert.FromBase64String(dataGridView1[14, i].Value.ToString());
+                                Image image = byteArrayToImage(imageBytes);
+                                ExifRotate(image);
+                                dataGridView1[2, i].Value = image;
 
                             }
                         }
@@ -169,10 +155,10 @@ namespace ManualSoftwareSystem
                             if (dataGridView1[12, i].Value != string.Empty)
                             {
                                 dataGridView1[0, i].Value = null;
-                                byte[] imageType2 = Convert.FromBase64String(dataGridView1[12, i].Value.ToString());
-                                Image x3 = byteArrayToImage(imageType2);
-                                ExifRotate(x3);
-                                dataGridView1[0, i].Value = (Image)x3;
+                                byte[] imageBytes = Convert.FromBase64String(dataGridView1[12, i].Value.ToString());
+                                Image image = byteArrayToImage(imageBytes);
+                                ExifRotate(image);
+                                dataGridView1[0, i].Value = image;
 
                             }
                         }
@@ -182,10 +168,10 @@ namespace ManualSoftwareSystem
                             if (dataGridView1[13, i].Value != string.Empty)
                             {
                                 dataGridView1[1, i].Value = null;
-                                byte[] imageType2 = Convert.FromBase64String(dataGridView1[13, i].Value.ToString());
-                                Image x3 = byteArrayToImage(imageType2);
-                                ExifRotate(x3);
-                                dataGridView1[1, i].Value = (Image)x3;
+                                byte[] imageBytes = Convert.FromBase64String(dataGridView1[13, i].Value.ToString());
+                                Image image = byteArrayToImage(imageBytes);
+                                ExifRotate(image);
+                                dataGridView1[1, i].Value = image;
 
                             }
                         }
@@ -256,8 +242,8 @@ namespace ManualSoftwareSystem
                     strTagPath = dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex + 12].Value.ToString();
                 }
 
-                ManualSoftwareSystem.Master_Maintenance.FrmMasterMaintenanceImage x = new ManualSoftwareSystem.Master_Maintenance.FrmMasterMaintenanceImage(strTagPath);
-                x.ShowDialog();
+                ManualSoftwareSystem.Master_Maintenance.FrmMasterMaintenanceImage frmMasterMaintenanceImage = new ManualSoftwareSystem.Master_Maintenance.FrmMasterMaintenanceImage(strTagPath);
+                frmMasterMaintenanceImage.ShowDialog();
                 try
                 {
                     // An empty path means no picture was chosen, and both cells are left
@@ -277,15 +263,14 @@ namespace ManualSoftwareSystem
                         pb.Width = imgW;
 
                         pb.Image = myBitmap;
-                        Image xImage2 = myBitmap;
-                        ExifRotate(xImage2);
+                        ExifRotate(myBitmap);
 
                         byte[] bytes;
                         using (MemoryStream ms = new MemoryStream())
                         {
                             // The stored base64 text is always JPEG, whatever format the source
                             // file has.
-                            xImage2.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                            myBitmap.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
                             bytes = ms.ToArray();
                             string base64EncodedStr = System.Convert.ToBase64String(bytes);
                             bytes = System.Convert.FromBase64String(base64EncodedStr);
@@ -323,8 +308,8 @@ namespace ManualSoftwareSystem
                     strTagPath = dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex + 12].Value.ToString();
                 }
 
-                ManualSoftwareSystem.Master_Maintenance.FrmMasterMaintenanceImage x = new ManualSoftwareSystem.Master_Maintenance.FrmMasterMaintenanceImage(strTagPath);
-                x.ShowDialog();
+                ManualSoftwareSystem.Master_Maintenance.FrmMasterMaintenanceImage frmMasterMaintenanceImage = new ManualSoftwareSystem.Master_Maintenance.FrmMasterMaintenanceImage(strTagPath);
+                frmMasterMaintenanceImage.ShowDialog();
 
                 try
                 {
@@ -343,13 +328,11 @@ namespace ManualSoftwareSystem
                         pb.Image = myBitmap;
                         // Unlike columns 0 and 1, the sub picture stores the thumbnail copy, not
                         // the bitmap itself.
-                        Image xImage2 = myThumbnail;
-
-                        ExifRotate(xImage2);
+                        ExifRotate(myThumbnail);
                         byte[] bytes;
                         using (MemoryStream ms = new MemoryStream())
                         {
-                            xImage2.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                            myThumbnail.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
                             bytes = ms.ToArray();
                             string base64EncodedStr = System.Convert.ToBase64String(bytes);
                             bytes = System.Convert.FromBase64String(base64EncodedStr);
@@ -516,10 +499,10 @@ namespace ManualSoftwareSystem
                 {
                     if (dataGridView1[14, rowIndex].Value != string.Empty)
                     {
-                        byte[] imageType2 = Convert.FromBase64String(dataGridView1[14, rowIndex].Value.ToString());
-                        Image x3 = byteArrayToImage(imageType2);
-                        ExifRotate(x3);
-                        dataGridView1[2, rowIndex].Value = (Image)x3;
+                        byte[] imageBytes = Convert.FromBase64String(dataGridView1[14, rowIndex].Value.ToString());
+                        Image image = byteArrayToImage(imageBytes);
+                        ExifRotate(image);
+                        dataGridView1[2, rowIndex].Value = image;
                     }
                 }
 
@@ -527,10 +510,10 @@ namespace ManualSoftwareSystem
                 {
                     if (dataGridView1[12, rowIndex].Value != string.Empty)
                     {
-                        byte[] imageType2 = Convert.FromBase64String(dataGridView1[12, rowIndex].Value.ToString());
-                        Image x3 = byteArrayToImage(imageType2);
-                        ExifRotate(x3);
-                        dataGridView1[0, rowIndex].Value = (Image)x3;
+                        byte[] imageBytes = Convert.FromBase64String(dataGridView1[12, rowIndex].Value.ToString());
+                        Image image = byteArrayToImage(imageBytes);
+                        ExifRotate(image);
+                        dataGridView1[0, rowIndex].Value = image;
                     }
                 }
 
@@ -538,10 +521,10 @@ namespace ManualSoftwareSystem
                 {
                     if (dataGridView1[13, rowIndex].Value != string.Empty)
                     {
-                        byte[] imageType2 = Convert.FromBase64String(dataGridView1[13, rowIndex].Value.ToString());
-                        Image x3 = byteArrayToImage(imageType2);
-                        ExifRotate(x3);
-                        dataGridView1[1, rowIndex].Value = (Image)x3;
+                        byte[] imageBytes = Convert.FromBase64String(dataGridView1[13, rowIndex].Value.ToString());
+                        Image image = byteArrayToImage(imageBytes);
+                        ExifRotate(image);
+                        dataGridView1[1, rowIndex].Value = image;
                     }
                 }
 
@@ -575,11 +558,11 @@ namespace ManualSoftwareSystem
             Dictionary<int, Dictionary<int, string>> cbValue = ClipBoardValues(Clipboard.GetText());
             Encoding enc = Encoding.UTF8;
             StreamWriter outfile = new StreamWriter(pathFile, false, enc);
-            string xLineOut1 = string.Empty;
+            string line = string.Empty;
             foreach (int r in cbValue.Keys)
             {
 
-                xLineOut1 = string.Empty;
+                line = string.Empty;
                 foreach (int c in cbValue[r].Keys)
                 {
                     // Clipboard fields 0-3 are skipped, so field 4 starts the line with no leading
@@ -596,10 +579,10 @@ namespace ManualSoftwareSystem
                             // Commas are removed because fields are joined with bare commas and
                             // never quoted. Base64 picture text has no commas, so it passes
                             // through unchanged.
-                            xLineOut1 = cbValue[r][c].Replace(",", "");
+                            line = cbValue[r][c].Replace(",", "");
                             break;
                         default:
-                            xLineOut1 = xLineOut1 + "," + cbValue[r][c].Replace(",", "");
+                            line = line + "," + cbValue[r][c].Replace(",", "");
                             break;
                     }
                 }
@@ -610,14 +593,14 @@ namespace ManualSoftwareSystem
                     // The text was split on '\n' only, so each line still ends in '\r', and it is
                     // stripped before the flag is added. Only the first line gets 1; every other
                     // line gets 0.
-                    xLineOut1 = xLineOut1.Replace("\n", "").Replace("\r", "") + "," + "1";
+                    line = line.Replace("\n", "").Replace("\r", "") + "," + "1";
                 }
                 else
                 {
-                    xLineOut1 = xLineOut1.Replace("\n", "").Replace("\r", "") + "," + "0";
+                    line = line.Replace("\n", "").Replace("\r", "") + "," + "0";
                 }
 
-                outfile.WriteLine(xLineOut1);
+                outfile.WriteLine(line);
 
 
 

@@ -26,48 +26,27 @@ namespace ManualSoftwareSystem
                 Directory.CreateDirectory(pathFile);
 
             #region Language
-            #region English
-            // These English texts are the exact arguments passed to Translate.
-            string str = "Master Maintenance New";
-            string str1 = "It will be the input file name of the product information.";
-            string str2 = "Blanks and double quotation marks are not allowed.";
-            string str3 = "File name";
-            string str4 = "Name(Format)";
-            string str5 = "Product";
-            string str6 = "Version";
-            string str7 = "Index";
-            string str8 = "Information1";
-            string str9 = "Information2";
-            string str10 = "Information3";
-            string str11 = "Information4";
-            string str12 = "Information5";
-            string str13 = "Excel output format setting";
-            string str14 = "Select";
-            string str15 = "Clear";
-            string str16 = "Save";
-            string str17 = "Cancel";
-            #endregion
             #region Language Check
-            lblMasterMaintenanceNew.Text = objLanguage.Translate(str);
-            lblItwillbe.Text = objLanguage.Translate(str1);
+            lblMasterMaintenanceNew.Text = objLanguage.Translate("Master Maintenance New");
+            lblItwillbe.Text = objLanguage.Translate("It will be the input file name of the product information.");
             // The "** " marker is added outside Translate, so it shows in every language.
-            lblBlanksAndDoubleQuotation.Text = "** " + objLanguage.Translate(str2);
-            lblFilename.Text = objLanguage.Translate(str3);
-            lblNameFormat.Text = objLanguage.Translate(str4);
-            lblProductNo.Text = objLanguage.Translate(str5);
-            lblVersion.Text = objLanguage.Translate(str6);
-            lblIndex.Text = objLanguage.Translate(str7);
-            lblInformation1.Text = objLanguage.Translate(str8);
-            lblInformation2.Text = objLanguage.Translate(str9);
-            lblInformation3.Text = objLanguage.Translate(str10);
-            lblInformation4.Text = objLanguage.Translate(str11);
-            lblInformation5.Text = objLanguage.Translate(str12);
-            lblExcelOutputFormatSetting.Text = objLanguage.Translate(str13);
+            lblBlanksAndDoubleQuotation.Text = "** " + objLanguage.Translate("Blanks and double quotation marks are not allowed.");
+            lblFilename.Text = objLanguage.Translate("File name");
+            lblNameFormat.Text = objLanguage.Translate("Name(Format)");
+            lblProductNo.Text = objLanguage.Translate("Product");
+            lblVersion.Text = objLanguage.Translate("Version");
+            lblIndex.Text = objLanguage.Translate("Index");
+            lblInformation1.Text = objLanguage.Translate("Information1");
+            lblInformation2.Text = objLanguage.Translate("Information2");
+            lblInformation3.Text = objLanguage.Translate("Information3");
+            lblInformation4.Text = objLanguage.Translate("Information4");
+            lblInformation5.Text = objLanguage.Translate("Information5");
+            lblExcelOutputFormatSetting.Text = objLanguage.Translate("Excel output format setting");
 
-            btnSelect.Text = objLanguage.Translate(str14);
-            btnClear.Text = objLanguage.Translate(str15);
-            btnSave.Text = objLanguage.Translate(str16);
-            btnCancel.Text = objLanguage.Translate(str17);
+            btnSelect.Text = objLanguage.Translate("Select");
+            btnClear.Text = objLanguage.Translate("Clear");
+            btnSave.Text = objLanguage.Translate("Save");
+            btnCancel.Text = objLanguage.Translate("Cancel");
             #endregion
             #endregion
         }

@@ -201,11 +201,11 @@ namespace ManualSoftwareSystem
                 MessageBox.Show(this, objLanguage.Translate("Registration is Complete"), objLanguage.Translate("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 // The detail screen receives the .003 master; its Save refreshes the .000 copy.
-                FrmMasterMaintenanceDetail owner = new FrmMasterMaintenanceDetail(pathFileName003, loginUser);
+                FrmMasterMaintenanceDetail frmMasterMaintenanceDetail = new FrmMasterMaintenanceDetail(pathFileName003, loginUser);
                 // Hidden, not disposed, before ShowDialog: disposing first breaks the loop under Mono.
                 this.Hide();
-                owner.ShowDialog();
-                owner.Dispose();
+                frmMasterMaintenanceDetail.ShowDialog();
+                frmMasterMaintenanceDetail.Dispose();
                 this.Close();
             }
         }
