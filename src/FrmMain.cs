@@ -43,26 +43,16 @@ namespace ManualSoftwareSystem
             #region Translate
             // These literals are passed to Translate, so rewording one changes the text that gets
             // looked up.
-            string strOpMan = "Operation Manual";
-            string strInsWork = "Inspection Work";
-            string strResult = "Inspection Result";
-            string strResultOutput = "Inspection Result Output";
-            string strWork = "Work History";
-            string strSea = "Search Function";
-            string strSt = "Setting";
-            string strMas = "Master Maintenance";
-            string strNew = "New";
-            string strEdi = "Edit";
-            this.btnOperationManual.Text = objLanguage.Translate(strOpMan);
-            this.btnInspectionWork.Text = objLanguage.Translate(strInsWork);
-            this.btnInspectionResult.Text = objLanguage.Translate(strResult);
-            this.btnInspectionResultOutput.Text = objLanguage.Translate(strResultOutput);
-            this.btnWorkHistory.Text = objLanguage.Translate(strWork);
-            this.btnSearchFunction.Text = objLanguage.Translate(strSea);
-            this.settingMenu.Text = objLanguage.Translate(strSt);
-            this.masterMaintenanceMenu.Text = objLanguage.Translate(strMas);
-            this.newMenu.Text = objLanguage.Translate(strNew);
-            this.editMenu.Text = objLanguage.Translate(strEdi);
+            this.btnOperationManual.Text = objLanguage.Translate("Operation Manual");
+            this.btnInspectionWork.Text = objLanguage.Translate("Inspection Work");
+            this.btnInspectionResult.Text = objLanguage.Translate("Inspection Result");
+            this.btnInspectionResultOutput.Text = objLanguage.Translate("Inspection Result Output");
+            this.btnWorkHistory.Text = objLanguage.Translate("Work History");
+            this.btnSearchFunction.Text = objLanguage.Translate("Search Function");
+            this.settingMenu.Text = objLanguage.Translate("Setting");
+            this.masterMaintenanceMenu.Text = objLanguage.Translate("Master Maintenance");
+            this.newMenu.Text = objLanguage.Translate("New");
+            this.editMenu.Text = objLanguage.Translate("Edit");
             string version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             this.Text = "Checkru" + " " + version;
             #endregion
@@ -156,7 +146,6 @@ namespace ManualSoftwareSystem
 
         private void btnInspectionResultOutput_Click(object sender, EventArgs e)
         {
-            string strFileInsWorkOpen = string.Empty;
             CheckSerialUSB.SerialUSB = CheckSerialUSB.CheckSerialUSBLicense();
             CheckSerialUSBWarning();
             OpenFileDialog openFileDialog = new OpenFileDialog();
@@ -188,8 +177,8 @@ namespace ManualSoftwareSystem
                 }
                 else
                 {
-                    FrmWorkHistoryViewer frmOperationManualOperator = new FrmWorkHistoryViewer(openFileDialog.FileName);
-                    frmOperationManualOperator.ShowDialog();
+                    FrmWorkHistoryViewer frmWorkHistoryViewer = new FrmWorkHistoryViewer(openFileDialog.FileName);
+                    frmWorkHistoryViewer.ShowDialog();
                 }
             }
         }

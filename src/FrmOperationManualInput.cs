@@ -19,7 +19,7 @@ namespace ManualSoftwareSystem
 
         string csvPartFile = string.Empty;
         string loginuser = string.Empty;
-        readonly string csvPartFileOperationManualInput = Directory.GetCurrentDirectory() + "\\OperationManualInput.sys";  // .sys File 4
+        readonly string csvPartFileOperationManualInput = Directory.GetCurrentDirectory() + "\\OperationManualInput.sys";
 
         List<List<string>> Data = new List<List<string>>();
         List<List<string>> Master = new List<List<string>>();
@@ -244,7 +244,7 @@ namespace ManualSoftwareSystem
 
                     // ファイルに上書き保存
                     // "line_to_edit - 1"は配列へ変換するため
-                    lineChanger(update, csvPartFileOperationManualInput, 1); // .sys File 4
+                    lineChanger(update, csvPartFileOperationManualInput, 1);
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace ManualSoftwareSystem
 
                     // ファイルに上書き保存
                     // "line_to_edit - 1"は配列へ変換するため
-                    lineChanger(update, csvPartFileOperationManualInput, 1); // .sys File 5
+                    lineChanger(update, csvPartFileOperationManualInput, 1);
                 }
             }
         }
@@ -344,7 +344,7 @@ namespace ManualSoftwareSystem
             }
 
             // Lambda式でOrderByDescending(降順)でソートし、ToList()の型変換
-            List<string> simpleListAf = simpleListbf.OrderByDescending(DetailedComment => DetailedComment).ToList();
+            List<string> simpleListAf = simpleListbf.OrderByDescending(o => o).ToList();
 
             // リストクリア
             cmbName.Items.Clear();
@@ -392,7 +392,7 @@ namespace ManualSoftwareSystem
 
                     // ファイルに上書き保存
                     // "line_to_edit - 1"は配列へ変換するため
-                    lineChanger(update, csvPartFileOperationManualInput, 2); // .sys File 6
+                    lineChanger(update, csvPartFileOperationManualInput, 2);
                 }
             }
         }
@@ -445,7 +445,7 @@ namespace ManualSoftwareSystem
 
                     // ファイルに上書き保存
                     // "line_to_edit - 1"は配列へ変換するため
-                    lineChanger(update, csvPartFileOperationManualInput, 2); // .sys File 7
+                    lineChanger(update, csvPartFileOperationManualInput, 2);
                 }
             }
         }
@@ -474,7 +474,7 @@ namespace ManualSoftwareSystem
             }
 
             // Lambda式でOrderByDescending(降順)でソートし、ToList()の型変換
-            List<string> simpleListAf = simpleListbf.OrderByDescending(ActionContent => ActionContent).ToList();
+            List<string> simpleListAf = simpleListbf.OrderByDescending(o => o).ToList();
 
             // リストクリア
             cmbInformation.Items.Clear();
@@ -521,7 +521,7 @@ namespace ManualSoftwareSystem
 
                     // ファイルに上書き保存
                     // "line_to_edit - 1"は配列へ変換するため
-                    lineChanger(update, csvPartFileOperationManualInput, 3); // .sys File 8
+                    lineChanger(update, csvPartFileOperationManualInput, 3);
                 }
             }
         }
@@ -574,7 +574,7 @@ namespace ManualSoftwareSystem
 
                     // ファイルに上書き保存
                     // "line_to_edit - 1"は配列へ変換するため
-                    lineChanger(update, csvPartFileOperationManualInput, 3); // .sys File 9
+                    lineChanger(update, csvPartFileOperationManualInput, 3);
                 }
             }
         }
@@ -603,7 +603,7 @@ namespace ManualSoftwareSystem
             }
 
             // Lambda式でOrderByDescending(降順)でソートし、ToList()の型変換
-            List<string> simpleListAf = simpleListbf.OrderByDescending(ActionContent => ActionContent).ToList();
+            List<string> simpleListAf = simpleListbf.OrderByDescending(o => o).ToList();
 
             // リストクリア
             cmbRemark.Items.Clear();

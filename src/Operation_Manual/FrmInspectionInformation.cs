@@ -69,34 +69,23 @@ namespace ManualSoftwareSystem.Operation_Manual
                 sw.Close();
             }
 
-            string InspectionInformation = "Inspection information";
-            string PleaseFillOut = "Please fill out inspection information";
-            string Weather = "Weather";
-            string Temperature = "Temperature";
-            string Humidity = "Humidity";
-            string Remarks = "Inspection common remarks";
-            string Add = "Add";
-            string Del = "Del";
-            string Yes = "Yes";
-            string Cancel = "Cancel";
+            lblInspectionInformation.Text = objLanguage.Translate("Inspection information");
+            lblPleaseFillOut.Text = objLanguage.Translate("Please fill out inspection information");
+            lblWeather.Text = objLanguage.Translate("Weather");
+            lblTemperature.Text = objLanguage.Translate("Temperature");
+            lblHumidity.Text = objLanguage.Translate("Humidity");
+            lblInspectionCommonRemarks.Text = objLanguage.Translate("Inspection common remarks");
+            btnYes.Text = objLanguage.Translate("Yes");
+            btnCancel.Text = objLanguage.Translate("Cancel");
 
-            lblInspectionInformation.Text = objLanguage.Translate(InspectionInformation);
-            lblPleaseFillOut.Text = objLanguage.Translate(PleaseFillOut);
-            lblWeather.Text = objLanguage.Translate(Weather);
-            lblTemperature.Text = objLanguage.Translate(Temperature);
-            lblHumidity.Text = objLanguage.Translate(Humidity);
-            lblInspectionCommonRemarks.Text = objLanguage.Translate(Remarks);
-            btnYes.Text = objLanguage.Translate(Yes);
-            btnCancel.Text = objLanguage.Translate(Cancel);
-
-            btnAddWeather.Text = objLanguage.Translate(Add);
-            btnDelWeather.Text = objLanguage.Translate(Del);
-            btnAddTemperature.Text = objLanguage.Translate(Add);
-            btnDelTemperature.Text = objLanguage.Translate(Del);
-            btnAddHumidity.Text = objLanguage.Translate(Add);
-            btnDelHumidity.Text = objLanguage.Translate(Del);
-            btnAddRemarks.Text = objLanguage.Translate(Add);
-            btnDelRemarks.Text = objLanguage.Translate(Del);
+            btnAddWeather.Text = objLanguage.Translate("Add");
+            btnDelWeather.Text = objLanguage.Translate("Del");
+            btnAddTemperature.Text = objLanguage.Translate("Add");
+            btnDelTemperature.Text = objLanguage.Translate("Del");
+            btnAddHumidity.Text = objLanguage.Translate("Add");
+            btnDelHumidity.Text = objLanguage.Translate("Del");
+            btnAddRemarks.Text = objLanguage.Translate("Add");
+            btnDelRemarks.Text = objLanguage.Translate("Del");
 
             // txtLogin is disabled in the designer, so the login is display only.
             txtLogin.Text = loginuser;
@@ -294,9 +283,7 @@ namespace ManualSoftwareSystem.Operation_Manual
             if (cmbWeather.Text.Trim().Replace(",", "") == string.Empty)
             {
 
-                string txt1 = objLanguage.Translate("Weather is Blanks");
-                string txt2 = objLanguage.Translate("Warning");
-                System.Windows.Forms.MessageBox.Show(this, txt1, txt2, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
+                System.Windows.Forms.MessageBox.Show(this, objLanguage.Translate("Weather is Blanks"), objLanguage.Translate("Warning"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
                 return;
             }
 
@@ -343,9 +330,7 @@ namespace ManualSoftwareSystem.Operation_Manual
             // item.
             if (cmbWeather.Text.Trim() == string.Empty)
             {
-                string txt1 = objLanguage.Translate("Weather is Blanks");
-                string txt2 = objLanguage.Translate("Warning");
-                System.Windows.Forms.MessageBox.Show(this, txt1, txt2, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
+                System.Windows.Forms.MessageBox.Show(this, objLanguage.Translate("Weather is Blanks"), objLanguage.Translate("Warning"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
                 return;
             }
 
@@ -391,15 +376,15 @@ namespace ManualSoftwareSystem.Operation_Manual
             // "C","B","A". The new order reaches the file only on the next Add or Del for this
             // field.
             cmbWeather.Sorted = false;
-            List<String> lstDetailedComment = new List<String>();
+            List<String> itemList = new List<String>();
             for (int Index = 0; Index < cmbWeather.Items.Count; Index++)
             {
-                lstDetailedComment.Add(cmbWeather.Items[Index].ToString());
+                itemList.Add(cmbWeather.Items[Index].ToString());
             }
-            List<String> lstSortedDetailedComment = lstDetailedComment.OrderByDescending(DetailedComment => DetailedComment).ToList();
+            List<String> sortedList = itemList.OrderByDescending(o => o).ToList();
             cmbWeather.Items.Clear();
-            foreach (String ptrSortedDetailedComment in lstSortedDetailedComment)
-                cmbWeather.Items.Add(ptrSortedDetailedComment);
+            foreach (String item in sortedList)
+                cmbWeather.Items.Add(item);
         }
 
         private void btnAddTemperature_Click(object sender, EventArgs e)
@@ -407,9 +392,7 @@ namespace ManualSoftwareSystem.Operation_Manual
             if (cmbTemperature.Text.Trim().Replace(",", "") == string.Empty)
             {
 
-                string txt1 = objLanguage.Translate("Temperature is Blanks");
-                string txt2 = objLanguage.Translate("Warning");
-                System.Windows.Forms.MessageBox.Show(this, txt1, txt2, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
+                System.Windows.Forms.MessageBox.Show(this, objLanguage.Translate("Temperature is Blanks"), objLanguage.Translate("Warning"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
                 return;
             }
 
@@ -438,9 +421,7 @@ namespace ManualSoftwareSystem.Operation_Manual
         {
             if (cmbTemperature.Text.Trim() == string.Empty)
             {
-                string txt1 = objLanguage.Translate("Temperature is Blanks");
-                string txt2 = objLanguage.Translate("Warning");
-                System.Windows.Forms.MessageBox.Show(this, txt1, txt2, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
+                System.Windows.Forms.MessageBox.Show(this, objLanguage.Translate("Temperature is Blanks"), objLanguage.Translate("Warning"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
                 return;
             }
 
@@ -478,15 +459,15 @@ namespace ManualSoftwareSystem.Operation_Manual
         private void btnOrderZtoATemperature_Click(object sender, EventArgs e)
         {
             cmbTemperature.Sorted = false;
-            List<String> lstDetailedComment = new List<String>();
+            List<String> itemList = new List<String>();
             for (int Index = 0; Index < cmbTemperature.Items.Count; Index++)
             {
-                lstDetailedComment.Add(cmbTemperature.Items[Index].ToString());
+                itemList.Add(cmbTemperature.Items[Index].ToString());
             }
-            List<String> lstSortedDetailedComment = lstDetailedComment.OrderByDescending(ActionContent => ActionContent).ToList();
+            List<String> sortedList = itemList.OrderByDescending(o => o).ToList();
             cmbTemperature.Items.Clear();
-            foreach (String ptrSortedDetailedComment in lstSortedDetailedComment)
-                cmbTemperature.Items.Add(ptrSortedDetailedComment);
+            foreach (String item in sortedList)
+                cmbTemperature.Items.Add(item);
         }
 
         private void btnAddHumidity_Click(object sender, EventArgs e)
@@ -494,9 +475,7 @@ namespace ManualSoftwareSystem.Operation_Manual
             if (cmbHumidity.Text.Trim().Replace(",", "") == string.Empty)
             {
 
-                string txt1 = objLanguage.Translate("Humidity is Blanks");
-                string txt2 = objLanguage.Translate("Warning");
-                System.Windows.Forms.MessageBox.Show(this, txt1, txt2, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
+                System.Windows.Forms.MessageBox.Show(this, objLanguage.Translate("Humidity is Blanks"), objLanguage.Translate("Warning"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
                 return;
             }
 
@@ -525,9 +504,7 @@ namespace ManualSoftwareSystem.Operation_Manual
         {
             if (cmbHumidity.Text.Trim() == string.Empty)
             {
-                string txt1 = objLanguage.Translate("Humidity is Blanks");
-                string txt2 = objLanguage.Translate("Warning");
-                System.Windows.Forms.MessageBox.Show(this, txt1, txt2, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
+                System.Windows.Forms.MessageBox.Show(this, objLanguage.Translate("Humidity is Blanks"), objLanguage.Translate("Warning"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
                 return;
             }
 
@@ -565,15 +542,15 @@ namespace ManualSoftwareSystem.Operation_Manual
         private void btnOrderZtoAHumidity_Click(object sender, EventArgs e)
         {
             cmbHumidity.Sorted = false;
-            List<String> lstDetailedComment = new List<String>();
+            List<String> itemList = new List<String>();
             for (int Index = 0; Index < cmbHumidity.Items.Count; Index++)
             {
-                lstDetailedComment.Add(cmbHumidity.Items[Index].ToString());
+                itemList.Add(cmbHumidity.Items[Index].ToString());
             }
-            List<String> lstSortedDetailedComment = lstDetailedComment.OrderByDescending(ActionContent => ActionContent).ToList();
+            List<String> sortedList = itemList.OrderByDescending(o => o).ToList();
             cmbHumidity.Items.Clear();
-            foreach (String ptrSortedDetailedComment in lstSortedDetailedComment)
-                cmbHumidity.Items.Add(ptrSortedDetailedComment);
+            foreach (String item in sortedList)
+                cmbHumidity.Items.Add(item);
         }
 
         private void btnAddRemarks_Click(object sender, EventArgs e)
@@ -581,9 +558,7 @@ namespace ManualSoftwareSystem.Operation_Manual
             if (cmbRemarks.Text.Trim().Replace(",", "") == string.Empty)
             {
 
-                string txt1 = objLanguage.Translate("Inspection common remarks is Blanks");
-                string txt2 = objLanguage.Translate("Warning");
-                System.Windows.Forms.MessageBox.Show(this, txt1, txt2, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
+                System.Windows.Forms.MessageBox.Show(this, objLanguage.Translate("Inspection common remarks is Blanks"), objLanguage.Translate("Warning"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
                 return;
             }
 
@@ -612,9 +587,7 @@ namespace ManualSoftwareSystem.Operation_Manual
         {
             if (cmbRemarks.Text.Trim() == string.Empty)
             {
-                string txt1 = objLanguage.Translate("Inspection common remarks is Blanks");
-                string txt2 = objLanguage.Translate("Warning");
-                System.Windows.Forms.MessageBox.Show(this, txt1, txt2, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
+                System.Windows.Forms.MessageBox.Show(this, objLanguage.Translate("Inspection common remarks is Blanks"), objLanguage.Translate("Warning"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1, 0);
                 return;
             }
 
@@ -652,15 +625,15 @@ namespace ManualSoftwareSystem.Operation_Manual
         private void btnOrderZtoARemarks_Click(object sender, EventArgs e)
         {
             cmbRemarks.Sorted = false;
-            List<String> lstDetailedComment = new List<String>();
+            List<String> itemList = new List<String>();
             for (int Index = 0; Index < cmbRemarks.Items.Count; Index++)
             {
-                lstDetailedComment.Add(cmbRemarks.Items[Index].ToString());
+                itemList.Add(cmbRemarks.Items[Index].ToString());
             }
-            List<String> lstSortedDetailedComment = lstDetailedComment.OrderByDescending(ActionContent => ActionContent).ToList();
+            List<String> sortedList = itemList.OrderByDescending(o => o).ToList();
             cmbRemarks.Items.Clear();
-            foreach (String ptrSortedDetailedComment in lstSortedDetailedComment)
-                cmbRemarks.Items.Add(ptrSortedDetailedComment);
+            foreach (String item in sortedList)
+                cmbRemarks.Items.Add(item);
         }
 
         private void cmbWeather_SelectedIndexChanged(object sender, EventArgs e)

@@ -261,7 +261,7 @@ namespace ManualSoftwareSystem.Operation_Manual
             {
                 col.Add(cmbDetailedComment.Items[i].ToString());
             }
-            var orderCol = col.OrderByDescending(DetailedComment => DetailedComment).ToList();
+            var orderCol = col.OrderByDescending(o => o).ToList();
 
             cmbDetailedComment.Items.Clear();
             foreach (var order in orderCol)
@@ -283,7 +283,7 @@ namespace ManualSoftwareSystem.Operation_Manual
             {
                 col.Add(cmbActionContent.Items[i].ToString());
             }
-            var orderCol = col.OrderByDescending(ActionContent => ActionContent).ToList();
+            var orderCol = col.OrderByDescending(o => o).ToList();
 
             cmbActionContent.Items.Clear();
             foreach (var order in orderCol)

@@ -252,7 +252,7 @@ namespace ManualSoftwareSystem.Search_Function
             string searchExtension = string.Empty;
             // GetFiles does not recurse; a folder it may not open throws inside its own try and is
             // skipped.
-            var enumerationOptions = SearchOption.TopDirectoryOnly;
+            var searchOption = SearchOption.TopDirectoryOnly;
 
             // Only the letters C through Z are probed. A and B are never searched.
             if (isDriveExists(@"C:\"))
@@ -360,11 +360,11 @@ namespace ManualSoftwareSystem.Search_Function
             // Files are collected from three levels only: each drive root, its top-level folders,
             // and the direct subfolders of the non-hidden top-level folders. GetFiles below does
             // not recurse, so anything deeper is never found.
-            foreach (string _listDrive in listDrive)
+            foreach (string drivePath in listDrive)
             {
-                DirectoryInfo drive = new DirectoryInfo(_listDrive);
+                DirectoryInfo drive = new DirectoryInfo(drivePath);
 
-                listFullPath.Add(_listDrive);
+                listFullPath.Add(drivePath);
 
                 foreach (DirectoryInfo folder in drive.GetDirectories())
                 {
@@ -377,9 +377,9 @@ namespace ManualSoftwareSystem.Search_Function
                     {
                         try
                         {
-                            foreach (string hola2 in Directory.GetDirectories(folder.FullName.ToString()))
+                            foreach (string subfolder in Directory.GetDirectories(folder.FullName.ToString()))
                             {
-                                listFullPath.Add(hola2);
+                                listFullPath.Add(subfolder);
                             }
                         }
                         catch { }
@@ -401,7 +401,7 @@ namespace ManualSoftwareSystem.Search_Function
                         {
                             try
                             {
-                                foreach (string file in Directory.GetFiles(@item + @"\", @"*.csv", enumerationOptions))
+                                foreach (string file in Directory.GetFiles(@item + @"\", @"*.csv", searchOption))
                                 {
                                     try
                                     {
@@ -445,7 +445,7 @@ namespace ManualSoftwareSystem.Search_Function
                                 // file name only, not the folder path. For example, "A01" gives
                                 // "*A01*.csv", which matches "LineA01_x.csv". Any '*' or '?' the
                                 // user types in the keyword act as wildcards too.
-                                foreach (string file in Directory.GetFiles(@item + @"\", @"*" + cmbSearchFunction.Text.Trim() + "*.csv", enumerationOptions))
+                                foreach (string file in Directory.GetFiles(@item + @"\", @"*" + cmbSearchFunction.Text.Trim() + "*.csv", searchOption))
                                 {
                                     try
                                     {
@@ -483,7 +483,7 @@ namespace ManualSoftwareSystem.Search_Function
                         {
                             try
                             {
-                                foreach (string file in Directory.GetFiles(@item + @"\", @"*.001", enumerationOptions))
+                                foreach (string file in Directory.GetFiles(@item + @"\", @"*.001", searchOption))
                                 {
                                     try
                                     {
@@ -516,7 +516,7 @@ namespace ManualSoftwareSystem.Search_Function
                         {
                             try
                             {
-                                foreach (string file in Directory.GetFiles(@item + @"\", @"*" + cmbSearchFunction.Text.Trim() + "*.001", enumerationOptions))
+                                foreach (string file in Directory.GetFiles(@item + @"\", @"*" + cmbSearchFunction.Text.Trim() + "*.001", searchOption))
                                 {
                                     try
                                     {
@@ -554,7 +554,7 @@ namespace ManualSoftwareSystem.Search_Function
                         {
                             try
                             {
-                                foreach (string file in Directory.GetFiles(@item + @"\", @"*.000", enumerationOptions))
+                                foreach (string file in Directory.GetFiles(@item + @"\", @"*.000", searchOption))
                                 {
                                     try
                                     {
@@ -587,7 +587,7 @@ namespace ManualSoftwareSystem.Search_Function
                         {
                             try
                             {
-                                foreach (string file in Directory.GetFiles(@item + @"\", @"*" + cmbSearchFunction.Text.Trim() + "*.000", enumerationOptions))
+                                foreach (string file in Directory.GetFiles(@item + @"\", @"*" + cmbSearchFunction.Text.Trim() + "*.000", searchOption))
                                 {
                                     try
                                     {
@@ -625,7 +625,7 @@ namespace ManualSoftwareSystem.Search_Function
                         {
                             try
                             {
-                                foreach (string file in Directory.GetFiles(@item + @"\", @"*.002", enumerationOptions))
+                                foreach (string file in Directory.GetFiles(@item + @"\", @"*.002", searchOption))
                                 {
                                     try
                                     {
@@ -658,7 +658,7 @@ namespace ManualSoftwareSystem.Search_Function
                         {
                             try
                             {
-                                foreach (string file in Directory.GetFiles(@item + @"\", @"*" + cmbSearchFunction.Text.Trim() + "*.002", enumerationOptions))
+                                foreach (string file in Directory.GetFiles(@item + @"\", @"*" + cmbSearchFunction.Text.Trim() + "*.002", searchOption))
                                 {
                                     try
                                     {
