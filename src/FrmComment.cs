@@ -95,14 +95,14 @@ namespace ManualSoftwareSystem
 
             if (condition != string.Empty)
             {
-                string[] dataLengthCount = condition.Split('|');
+                string[] fields = condition.Split('|');
 
                 // Only a condition with exactly eight '|' fields is parsed. Any other count leaves
                 // commentType empty, so no entry list loads and OK matches no branch, leaving the
                 // dialog open. For Character input the fields are: label, pattern, length, case
                 // flag, required flag, and two unused fields. For Integer and Decimal input they
                 // are: label, min, lower operator, upper operator, max, unit, required flag.
-                if (dataLengthCount.Length == 8)
+                if (fields.Length == 8)
                 {
                     arrayCondition = condition.Split('|');
                     commentType = arrayCondition[0];

@@ -162,11 +162,11 @@ namespace ManualSoftwareSystem.Operation_Manual
                     string str;
                     string[] sstr;
                     int Index2 = 0;
-                    StreamReader bin = new StreamReader(@strPathSaveComplete);
+                    StreamReader sr = new StreamReader(@strPathSaveComplete);
                     str = string.Empty;
-                    while (bin.Peek() >= 0)
+                    while (sr.Peek() >= 0)
                     {
-                        str = bin.ReadLine();
+                        str = sr.ReadLine();
 
                         if (str != null)
                         {
@@ -198,7 +198,7 @@ namespace ManualSoftwareSystem.Operation_Manual
                         }
                         Index2++;
                     }
-                    bin.Close();
+                    sr.Close();
                 }
             }
         }

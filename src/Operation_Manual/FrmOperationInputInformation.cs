@@ -117,19 +117,19 @@ namespace ManualSoftwareSystem.Operation_Manual
                 cmbDetailedComment.Items.Add(cmbDetailedComment.Text.Trim().Replace(",", ""));
                 // The row is rebuilt from the combo's current item order. A sort applied earlier
                 // is therefore saved only on the next add or delete.
-                string n = string.Empty;
+                string update = string.Empty;
                 for (Int32 i = 0; i < cmbDetailedComment.Items.Count; i++)
                 {
                     if (i == 0)
                     {
-                        n = cmbDetailedComment.Items[i].ToString();
+                        update = cmbDetailedComment.Items[i].ToString();
                     }
                     else
                     {
-                        n = n + @"," + cmbDetailedComment.Items[i].ToString();
+                        update = update + @"," + cmbDetailedComment.Items[i].ToString();
                     }
                 }
-                lineChanger(n, csvPartFileOperationInputInformation, 1);
+                lineChanger(update, csvPartFileOperationInputInformation, 1);
             }
         }
 
@@ -165,19 +165,19 @@ namespace ManualSoftwareSystem.Operation_Manual
                     cmbDetailedComment.Items.Clear();
                     cmbDetailedComment.Text = string.Empty;
                 }
-                string n = string.Empty;
+                string update = string.Empty;
                 for (Int32 i = 0; i < cmbDetailedComment.Items.Count; i++)
                 {
                     if (i == 0)
                     {
-                        n = cmbDetailedComment.Items[i].ToString();
+                        update = cmbDetailedComment.Items[i].ToString();
                     }
                     else
                     {
-                        n = n + @"," + cmbDetailedComment.Items[i].ToString();
+                        update = update + @"," + cmbDetailedComment.Items[i].ToString();
                     }
                 }
-                lineChanger(n, csvPartFileOperationInputInformation, 1);
+                lineChanger(update, csvPartFileOperationInputInformation, 1);
             }
         }
 
@@ -194,19 +194,19 @@ namespace ManualSoftwareSystem.Operation_Manual
             if (intIndex == -1)
             {
                 cmbActionContent.Items.Add(cmbActionContent.Text.Trim().Replace(",", ""));
-                string n = string.Empty;
+                string update = string.Empty;
                 for (Int32 i = 0; i < cmbActionContent.Items.Count; i++)
                 {
                     if (i == 0)
                     {
-                        n = cmbActionContent.Items[i].ToString();
+                        update = cmbActionContent.Items[i].ToString();
                     }
                     else
                     {
-                        n = n + @"," + cmbActionContent.Items[i].ToString();
+                        update = update + @"," + cmbActionContent.Items[i].ToString();
                     }
                 }
-                lineChanger(n, csvPartFileOperationInputInformation, 2);
+                lineChanger(update, csvPartFileOperationInputInformation, 2);
             }
         }
 
@@ -227,19 +227,19 @@ namespace ManualSoftwareSystem.Operation_Manual
                     cmbActionContent.Items.Clear();
                     cmbActionContent.Text = string.Empty;
                 }
-                string n = string.Empty;
+                string update = string.Empty;
                 for (Int32 i = 0; i < cmbActionContent.Items.Count; i++)
                 {
                     if (i == 0)
                     {
-                        n = cmbActionContent.Items[i].ToString();
+                        update = cmbActionContent.Items[i].ToString();
                     }
                     else
                     {
-                        n = n + @"," + cmbActionContent.Items[i].ToString();
+                        update = update + @"," + cmbActionContent.Items[i].ToString();
                     }
                 }
-                lineChanger(n, csvPartFileOperationInputInformation, 2);
+                lineChanger(update, csvPartFileOperationInputInformation, 2);
             }
         }
 
