@@ -114,9 +114,9 @@ namespace ManualSoftwareSystem
                 itemlist.Add(cmbSerial.Items[i].ToString());
             }
 
-            var shortedlist = itemlist.OrderByDescending((string o) => o).ToList();
+            var sortedList = itemlist.OrderByDescending((string o) => o).ToList();
             cmbSerial.Items.Clear();
-            foreach (string item in shortedlist)
+            foreach (string item in sortedList)
                 cmbSerial.Items.Add(item);
         }
         #endregion

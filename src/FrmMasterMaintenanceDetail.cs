@@ -58,7 +58,7 @@ namespace ManualSoftwareSystem
         private void FrmMasterMaintenanceDetail_Load(object sender, EventArgs e)
         {
 
-            #region taranslate
+            #region translate
              lblMasterMaintenance.Text = objLanguage.Translate("Master Maintenance");
             btnAutoAdjustment.Text = objLanguage.Translate("Auto adjustment");
             btnAddLine.Text = objLanguage.Translate("Add line");
@@ -83,7 +83,7 @@ namespace ManualSoftwareSystem
             dataGridView1.Columns[9].HeaderText = objLanguage.Translate("Input Value1");
             dataGridView1.Columns[10].HeaderText = objLanguage.Translate("Input Value2");
             dataGridView1.Columns[11].HeaderText = objLanguage.Translate("Unit");
-            #endregion taranslate
+            #endregion translate
             // A row template only applies to rows created after it is changed, so this must come
             // before the CSV rows are added.
             dataGridView1.RowTemplate.Height = 50;

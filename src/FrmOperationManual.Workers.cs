@@ -158,7 +158,7 @@ namespace ManualSoftwareSystem
             DataGridView objGridView = sender as DataGridView;
 
             // Row indexes start at 0, so the first row is labelled "1".
-            String Indext = (e.RowIndex+1).ToString();
+            String rowNumber = (e.RowIndex+1).ToString();
             using StringFormat centerFormat = new StringFormat()
             {
                 //Set the alignment to Center
@@ -167,7 +167,7 @@ namespace ManualSoftwareSystem
             };
             // The header area spans RowHeadersWidth from the row's left edge.
             Rectangle headerBounds = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, objGridView.RowHeadersWidth, e.RowBounds.Height);
-            e.Graphics.DrawString(Indext, this.Font, SystemBrushes.ControlText, headerBounds, centerFormat);
+            e.Graphics.DrawString(rowNumber, this.Font, SystemBrushes.ControlText, headerBounds, centerFormat);
 
         }
         protected override void Dispose(bool disposing)
